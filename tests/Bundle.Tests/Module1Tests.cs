@@ -1,0 +1,97 @@
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using Xunit;
+
+public unsafe class Module1Tests
+{
+    [Fact]
+    public void FileMembersRoundTripBytesThroughARealFile()
+    {
+        var path = Path.Combine(Programs.TempFolder(), "out.bin");
+        var file = new LBSmartFormat.CLBFTFile { _File = Module1.fopen(path, "wb") };
+        byte[] data = { 1, 2, 3, 4, 5 };
+        fixed (byte* p = data)
+        {
+            Assert.Equal(5UL, Module1.ili(&file, p, 5UL));
+            Assert.Equal(5, Module1.ilk(&file));
+            Module1.ilj(&file, 1);
+            Module1.ili(&file, p + 4, 1UL);
+        }
+        Module1.ill(&file);
+        Assert.Equal(0L, file._File);
+        Module1.ill(&file);
+        Assert.Equal(new byte[] { 1, 5, 3, 4, 5 }, File.ReadAllBytes(path));
+    }
+
+    static void Set(std.ap* s, string text)
+    {
+        var t = (char*)Marshal.StringToHGlobalUni(text);
+        if (text.Length > 7) *(char**)s = t; else Buffer.MemoryCopy(t, s, 16, (text.Length + 1) * 2);
+        *(ulong*)((byte*)s + 16) = (ulong)text.Length;
+        *(ulong*)((byte*)s + 24) = (ulong)Math.Max(7, text.Length);
+    }
+
+    [Fact]
+    public void WideStringCopyKeepsShortOnesInlineAndLongOnesApart()
+    {
+        foreach (var text in new[] { "floor", "a floor name longer than seven" })
+        {
+            std.ap source, copy;
+            Set(&source, text);
+            Module1.jxk(null, &copy, &source);
+            Assert.Equal(text, Module1.jxm(&copy));
+            Assert.Equal(text.Length > 7, Module1.jxn(&copy) != (char*)&copy && Module1.jxn(&copy) != Module1.jxn(&source));
+        }
+    }
+
+    [Fact]
+    public void GuidParsesFromItsText()
+    {
+        var guid = Guid.NewGuid();
+        std.ap text;
+        Set(&text, guid.ToString("B"));
+        LBSmartFormat.SLBFTGuid parsed;
+        Module1.ikq(&parsed, &text);
+        var bytes = new byte[16];
+        Marshal.Copy((IntPtr)(&parsed), bytes, 0, 16);
+        Assert.Equal(guid, new Guid(bytes));
+        Set(&text, "not a guid");
+        var thrown = false;
+        try { Module1.ikq(&parsed, &text); } catch (FormatException) { thrown = true; }
+        Assert.True(thrown);
+    }
+
+    static std.xw* Node(std.xw* head, double key)
+    {
+        var node = (std.xw*)Module1.gyd(1UL, 48UL, true);
+        var links = (std.xw**)node;
+        links[0] = links[1] = links[2] = head;
+        *((byte*)node + 25) = 0;
+        *(double*)((byte*)node + 32) = key;
+        return node;
+    }
+
+    [Fact]
+    public void TreeIteratorWalksInOrderBothWays()
+    {
+        std.xp tree;
+        Module1.igl(&tree);
+        var head = (std.xw*)tree._Ptr;
+        // 2 at the root, 1 on its left, 3 on its right, 2.5 left of 3
+        var n2 = Node(head, 2); var n1 = Node(head, 1); var n3 = Node(head, 3); var n25 = Node(head, 2.5);
+        ((std.xw**)head)[0] = n1; ((std.xw**)head)[1] = n2; ((std.xw**)head)[2] = n3;
+        ((std.xw**)n2)[0] = n1; ((std.xw**)n2)[2] = n3; ((std.xw**)n1)[1] = n2; ((std.xw**)n3)[1] = n2;
+        ((std.xw**)n3)[0] = n25; ((std.xw**)n25)[1] = n3;
+
+        std.xc it;
+        Module1.ihg(&it, n1, null);
+        var keys = "";
+        for (; *(long*)&it != (long)head; Module1.igs(&it))
+            keys += *(double*)((byte*)*(long*)&it + 32) + " ";
+        Assert.Equal("1 2 2.5 3 ", keys);
+        keys = "";
+        do { Module1.ijr(&it); keys += *(double*)((byte*)*(long*)&it + 32) + " "; } while (*(long*)&it != (long)n1);
+        Assert.Equal("3 2.5 2 1 ", keys);
+    }
+}
