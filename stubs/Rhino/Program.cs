@@ -2,6 +2,9 @@
 // plug-in files named on its command line, then runs each command name typed at its prompt on an
 // untitled document until the input ends.
 using System;
+using System.Threading;
+using Mono.Unix;
+using Mono.Unix.Native;
 using Rhino;
 using Rhino.PlugIns;
 
@@ -13,6 +16,7 @@ namespace RhinoStandIn
         static void Main(string[] args)
         {
             RhinoApp.WriteLine("Rhino stand-in started.");
+            WatchCloseRequests();
             foreach (var path in args)
             {
                 try
@@ -36,6 +40,22 @@ namespace RhinoStandIn
                     RhinoApp.RunScript(line, true);
             }
             Console.WriteLine();
+        }
+
+        /// <summary>
+        /// Mono's Process.CloseMainWindow sends SIGTERM. Rhino closes its main window on that
+        /// request in its own time; this host has none, so it says so and goes on.
+        /// </summary>
+        static void WatchCloseRequests()
+        {
+            var close = new UnixSignal(Signum.SIGTERM);
+            var watcher = new Thread(() =>
+            {
+                while (close.WaitOne())
+                    RhinoApp.WriteLine("Close requested: the stand-in has no main window to close.");
+            });
+            watcher.IsBackground = true;
+            watcher.Start();
         }
     }
 }
