@@ -77,7 +77,6 @@ internal partial class Module1
     {
         var first = (LBSmartLbg.SLBLGLbgCompGeo*)self->_Ptr;
         var last = *(LBSmartLbg.SLBLGLbgCompGeo**)((byte*)self + 8);
-        ipi(self, first, last);
         for (var p = first; p != last; p++)
             img(p);
         ipv(&self->_Ptr);
