@@ -69,7 +69,7 @@ namespace RhinoDataExportPDS
                 return false;
 
             long expected = 4;
-            Write(&file, BitConverter.GetBytes(0));
+            Write(&file, BitConverter.GetBytes(m_Floors.Count));
             foreach (var floor in m_Floors)
             {
                 byte[] name = Encoding.Unicode.GetBytes(floor.Key);
@@ -82,8 +82,6 @@ namespace RhinoDataExportPDS
             }
 
             bool complete = Module1.ilk(&file) == expected;
-            Module1.ilj(&file, 0);
-            Write(&file, BitConverter.GetBytes(m_Floors.Count));
             Module1.ill(&file);
             return complete;
         }

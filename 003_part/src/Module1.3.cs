@@ -63,14 +63,10 @@ internal partial class Module1
     internal static unsafe void hmb(std.km* self)
     {
         var first = (LBIM.GeometryPrimitiveResource.CLBIMPosition*)self->_Ptr;
-        if (first == null)
-            return;
-
         var last = *(LBIM.GeometryPrimitiveResource.CLBIMPosition**)((byte*)self + 8);
         for (var p = first; p != last; p++)
             lap(p);
-        gye(first, 0UL, 24UL);
-        self->_Ptr = null;
+        ipv(&self->_Ptr);
     }
 
     internal static unsafe void ipj(std.jh* self)
