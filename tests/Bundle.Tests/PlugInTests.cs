@@ -3,6 +3,8 @@ using System.IO;
 using System.Reflection;
 using Rhino;
 using Rhino.PlugIns;
+using Mono.Unix;
+using Mono.Unix.Native;
 using Xunit;
 
 /// <summary>The plug-in as the host loads it: PlugIn.LoadPlugIn on the built .rhp.</summary>
@@ -52,6 +54,26 @@ public class PlugInTests
         Assert.Equal(LoadPlugInResult.Success, result);
         Assert.Equal(1, RhinoApp.ToolbarFiles.Count);
         Assert.DoesNotContain("Toolbar file opened", second);
+    }
+
+    [Fact]
+    public void ARestartWhoseHelperIsMissingLeavesRhinoRunning()
+    {
+        var helper = Programs.Built("004_LBTransRhino", "RunRhino.exe");
+        File.Move(helper, helper + ".aside");
+        try
+        {
+            // The restart asks this process to close first, as the host's own watcher does.
+            using (new UnixSignal(Signum.SIGTERM))
+            {
+                dynamic plugIn = Activator.CreateInstance(Assembly.LoadFrom(PlugInPath).GetType("LBTransRhino.LubanTransRhinoPlugIn"));
+                plugIn.ReStartRhinoByAddmin();
+            }
+        }
+        finally
+        {
+            File.Move(helper + ".aside", helper);
+        }
     }
 
     [Fact]

@@ -62,16 +62,16 @@ namespace LBTransRhino
                 return Result.Nothing;
             }
 
-            // Preprocessing runs before the save dialog. The display-mode switch and the unit
-            // change therefore remain even if the user cancels the dialog.
-            if (false == PreprocessingRhinoProject(doc))
-                return Result.Nothing;
-
             // 执行导出PDS
             strTitle = strTitle.Remove(nIndex, strTitle.Length - nIndex);
             // The default file name is the document name without its extension, so "Tower.3dm"
             // becomes "Tower".
             if (false == ShowUIForUserSelected(strTitle))
+                return Result.Nothing;
+
+            // Preprocessing runs after the save dialog, so a cancelled dialog leaves the display
+            // mode and the units as they were.
+            if (false == PreprocessingRhinoProject(doc))
                 return Result.Nothing;
 
 

@@ -135,7 +135,7 @@ namespace LBTransRhino
         /// <summary>
         /// The flag stops a second call from starting another restart. The method asks the main
         /// window to close, starts the helper with elevation on a foreground thread, waits for that
-        /// thread to finish, and then kills this process.
+        /// thread to finish, and then kills this process once the helper has started.
         /// </summary>
         public void ReStartRhinoByAddmin()
         {
@@ -156,7 +156,8 @@ namespace LBTransRhino
                 Thread.Sleep(1000);
             }
 
-            processCurrent.Kill();
+            if (m_bIsReStartRhino)
+                processCurrent.Kill();
         }
 
         private void ThreadStartRhino( object RhinoProcessId)
@@ -167,7 +168,15 @@ namespace LBTransRhino
             reStartRhino.Arguments = (7).ToString();
             reStartRhino.CreateNoWindow = true;
             reStartRhino.Verb = "runas";
-            Process.Start(reStartRhino);
+            try
+            {
+                Process.Start(reStartRhino);
+            }
+            catch
+            {
+                // The elevation was declined or the helper is missing: this Rhino stays.
+                m_bIsReStartRhino = false;
+            }
         }
 
         #endregion
