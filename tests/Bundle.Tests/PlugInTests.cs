@@ -10,7 +10,7 @@ using Xunit;
 /// <summary>The plug-in as the host loads it: PlugIn.LoadPlugIn on the built .rhp.</summary>
 public class PlugInTests
 {
-    public static readonly string PlugInPath = Programs.Built("004_LBTransRhino", "LBTransRhino.rhp");
+    public static readonly string PlugInPath = Programs.Built("LBTransRhino", "LBTransRhino.rhp");
 
     /// <summary>Runs the body with the console captured and returns what it printed.</summary>
     public static string Output(Action body)
@@ -59,7 +59,7 @@ public class PlugInTests
     [Fact]
     public void ARestartWhoseHelperIsMissingLeavesRhinoRunning()
     {
-        var helper = Programs.Built("004_LBTransRhino", "RunRhino.exe");
+        var helper = Programs.Built("LBTransRhino", "RunRhino.exe");
         File.Move(helper, helper + ".aside");
         try
         {

@@ -23,20 +23,20 @@ public class RunRhinoTests
     [Fact]
     public void DefaultStartsTheVersionOfEachBuild()
     {
-        Assert.Equal("Rhino", Started("001_RunRhino", "", "7.0")?.Trim());
-        Assert.Equal("Rhino", Started("002_RunRhino", "", "6.0")?.Trim());
+        Assert.Equal("Rhino", Started("RunRhino", "", "7.0")?.Trim());
+        Assert.Equal("Rhino", Started("RunRhino6", "", "6.0")?.Trim());
     }
 
     [Fact]
     public void VersionFiveReadsTheX64Key()
     {
-        Assert.NotNull(Started("001_RunRhino", "5", "5.0x64"));
+        Assert.NotNull(Started("RunRhino", "5", "5.0x64"));
     }
 
     [Fact]
     public void VersionWithNoKeyStartsNothing()
     {
-        foreach (var part in new[] { "001_RunRhino", "002_RunRhino" })
+        foreach (var part in new[] { "RunRhino", "RunRhino6" })
         {
             Assert.Equal("", Programs.Run(Programs.Built(part, "RunRhino.exe"), "42"));
             Assert.Equal(0, Programs.ExitCode);
