@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 [assembly: InternalsVisibleTo("Bundle.Tests")]
 
-// The members that Module1's other two halves call: the C library's file calls, the allocator,
+// The members that Module1's other parts call: the C library's file calls, the allocator,
 // and the destructors, copies and container steps of the native types in NativeTypes.cs.
 internal partial class Module1
 {
