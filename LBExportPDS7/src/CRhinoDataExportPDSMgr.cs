@@ -81,8 +81,8 @@ namespace RhinoDataExportPDS
                 expected += 8 + name.Length + 8L * floor.Value.Count;
             }
 
-            bool complete = Module1.ilk(&file) == expected;
-            Module1.ill(&file);
+            bool complete = Module1.Tell(&file) == expected;
+            Module1.Close(&file);
             return complete;
         }
 
@@ -90,7 +90,7 @@ namespace RhinoDataExportPDS
         {
             fixed (byte* buffer = bytes)
             {
-                Module1.ili(file, buffer, (ulong)bytes.Length);
+                Module1.Write(file, buffer, (ulong)bytes.Length);
             }
         }
     }

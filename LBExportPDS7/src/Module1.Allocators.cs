@@ -23,7 +23,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Upper bound on element count for 32-byte elements: ulong.MaxValue / 32 = 576460752303423487.
-	/// This matches the 32-byte size that jki passes to gyd.
+	/// This matches the 32-byte size that the std.sf overload of Allocate requests.
 	/// </summary>
 	internal static unsafe ulong jkh(std.pm* d, std._Nil A_0)
 	{
@@ -39,9 +39,9 @@ internal partial class Module1
 	/// Requests _Count elements of 32 bytes each. The limit returned by jks and jkx for this
 	/// container type is ulong.MaxValue / 32, so that count times 32 cannot overflow 64 bits.
 	/// </summary>
-	internal static unsafe LBSmartLbg.SLBLGLbgGeoVertexJoint* jki(std.sf* d, ulong _Count)
+	internal static unsafe LBSmartLbg.SLBLGLbgGeoVertexJoint* Allocate(std.sf* d, ulong _Count)
 	{
-		return (LBSmartLbg.SLBLGLbgGeoVertexJoint*)gyd(_Count, 32uL, true);
+		return (LBSmartLbg.SLBLGLbgGeoVertexJoint*)Allocate(_Count, 32uL, true);
 	}
 
 	/// <summary>
@@ -60,14 +60,14 @@ internal partial class Module1
 	/// <summary>
 	/// Element size 1 matches the ulong.MaxValue limit returned by jkt and jky.
 	/// </summary>
-	internal static unsafe byte* jkk(std.sg* d, ulong _Count)
+	internal static unsafe byte* Allocate(std.sg* d, ulong _Count)
 	{
-		return (byte*)gyd(_Count, 1uL, true);
+		return (byte*)Allocate(_Count, 1uL, true);
 	}
 
 	/// <summary>
 	/// 768614336404564650 = ulong.MaxValue / 24, rounded down. It pairs with the 24-byte vector and
-	/// position buffers allocated by jko and jkq.
+	/// position buffers allocated by the std.si and std.sl overloads of Allocate.
 	/// </summary>
 	internal static unsafe ulong jkl(std.ps* d, std._Nil A_0)
 	{
@@ -81,7 +81,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// 1152921504606846975 = ulong.MaxValue / 16. It pairs with the 16-byte elements allocated by
-	/// jkp.
+	/// the std.sj overload of Allocate.
 	/// </summary>
 	internal static unsafe ulong jkm(std.pv* d, std._Nil A_0)
 	{
@@ -107,26 +107,26 @@ internal partial class Module1
 	/// Each vector occupies 24 bytes here. If that size changes, the matching limits in jku and jkz
 	/// must change with it.
 	/// </summary>
-	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMVector* jko(std.si* d, ulong _Count)
+	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMVector* Allocate(std.si* d, ulong _Count)
 	{
-		return (LBIM.GeometryPrimitiveResource.CLBIMVector*)gyd(_Count, 24uL, true);
+		return (LBIM.GeometryPrimitiveResource.CLBIMVector*)Allocate(_Count, 24uL, true);
 	}
 
 	/// <summary>
 	/// 16-byte elements. The limit returned by jkv and jla, ulong.MaxValue / 16, depends on this
 	/// size.
 	/// </summary>
-	internal static unsafe std.mh* jkp(std.sj* d, ulong _Count)
+	internal static unsafe std.mh* Allocate(std.sj* d, ulong _Count)
 	{
-		return (std.mh*)gyd(_Count, 16uL, true);
+		return (std.mh*)Allocate(_Count, 16uL, true);
 	}
 
 	/// <summary>
 	/// Positions use 24 bytes, the same as vectors. The limits in jkw and jlb assume this size.
 	/// </summary>
-	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* jkq(std.sl* d, ulong _Count)
+	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* Allocate(std.sl* d, ulong _Count)
 	{
-		return (LBIM.GeometryPrimitiveResource.CLBIMPosition*)gyd(_Count, 24uL, true);
+		return (LBIM.GeometryPrimitiveResource.CLBIMPosition*)Allocate(_Count, 24uL, true);
 	}
 
 	internal static unsafe std.kq* jkr(std.pi* d)
@@ -141,7 +141,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// The limit is the same as jkh. All limits for one container type must agree with the size
-	/// passed to gyd.
+	/// passed to Allocate.
 	/// </summary>
 	internal static unsafe ulong jks(std.sf* _Al)
 	{
@@ -214,37 +214,37 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies the range [_First, _Last) into the storage at _Ptr using jri. The container is
+	/// Copies the range [_First, _Last) into the storage at _Ptr using UninitializedCopy. The container is
 	/// reinterpreted as std.pz for that call.
 	/// </summary>
 	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* jlc(std.km* d, std.hu _First, std.hu _Last, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Ptr)
 	{
-		return jri(_First, _Last, _Ptr, (std.pz*)d);
+		return UninitializedCopy(_First, _Last, _Ptr, (std.pz*)d);
 	}
 
 	/// <summary>
-	/// Same range copy as jlc for 16-byte elements, routed through jro.
+	/// Same range copy as jlc for 16-byte elements, routed through UninitializedCopy.
 	/// </summary>
 	internal static unsafe std.mh* jle(std.ki* d, std.hw _First, std.hw _Last, std.mh* _Ptr)
 	{
-		return jro(_First, _Last, _Ptr, (std.pv*)d);
+		return UninitializedCopy(_First, _Last, _Ptr, (std.pv*)d);
 	}
 
 	/// <summary>
-	/// Same range copy as jlc for vectors, routed through jrr.
+	/// Same range copy as jlc for vectors, routed through UninitializedCopy.
 	/// </summary>
 	internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMVector* jlf(std.kg* d, std.hx _First, std.hx _Last, LBIM.GeometryPrimitiveResource.CLBIMVector* _Ptr)
 	{
-		return jrr(_First, _Last, _Ptr, (std.ps*)d);
+		return UninitializedCopy(_First, _Last, _Ptr, (std.ps*)d);
 	}
 
 	internal static unsafe void jlj(std.aan* d, std.ap* _Ptr, std.ap* t)
 	{
-		jxk((std.aao*)d, _Ptr, t);
+		CopyConstruct((std.aao*)d, _Ptr, t);
 	}
 
 	/// <summary>
-	/// Constructs a copy of t in the storage at _Ptr. If ila throws, flag stays false and the
+	/// Constructs a copy of t in the storage at _Ptr. If CopyConstruct throws, flag stays false and the
 	/// finally block passes the storage to delete before the exception propagates. On success, or
 	/// when _Ptr is null, nothing is released.
 	/// </summary>
@@ -258,7 +258,7 @@ internal partial class Module1
 			// pointer.
 			if (_Ptr != null)
 			{
-				ila(_Ptr, t);
+				CopyConstruct(_Ptr, t);
 				flag = true;
 			}
 			else
@@ -289,7 +289,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				ila(_Ptr, t);
+				CopyConstruct(_Ptr, t);
 				flag = true;
 			}
 			else
@@ -309,7 +309,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Construct-or-release pattern like jlk, with jpc performing the copy into _Ptr.
+	/// Construct-or-release pattern like jlk, with CopyConstruct performing the copy into _Ptr.
 	/// </summary>
 	internal static unsafe void jln(std.rf* d, LBSmartLbg.SLBLGLbgGeoRelInclude* _Ptr, LBSmartLbg.SLBLGLbgGeoRelInclude* t)
 	{
@@ -319,7 +319,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				jpc(_Ptr, t);
+				CopyConstruct(_Ptr, t);
 				flag = true;
 			}
 			else
@@ -349,7 +349,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				jpc(_Ptr, t);
+				CopyConstruct(_Ptr, t);
 				flag = true;
 			}
 			else
@@ -369,7 +369,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Construct-or-release pattern like jlk, with lbu performing the copy of the shell.
+	/// Construct-or-release pattern like jlk, with CopyConstruct performing the copy of the shell.
 	/// </summary>
 	internal static unsafe void jlp(std.sh* d, LBIM.GeometryModelResource.CLBIMVisualShell* _Ptr, LBIM.GeometryModelResource.CLBIMVisualShell* t)
 	{
@@ -379,7 +379,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				lbu(_Ptr, t);
+				CopyConstruct(_Ptr, t);
 				flag = true;
 			}
 			else
@@ -409,7 +409,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				lbu(_Ptr, t);
+				CopyConstruct(_Ptr, t);
 				flag = true;
 			}
 			else
@@ -450,11 +450,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Releases the object at _Ptr through img. The container argument is not used.
+	/// Releases the object at _Ptr through Destruct. The container argument is not used.
 	/// </summary>
 	internal static unsafe void jlv(std.ng* d, LBSmartLbg.SLBLGLbgCompGeo* _Ptr)
 	{
-		img(_Ptr);
+		Destruct(_Ptr);
 	}
 
 	internal static unsafe LBSmartFormat.SLBFTGuid* jlw(LBSmartFormat.SLBFTGuid* _Ptr)
@@ -468,11 +468,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Releases the object at _Ptr through jzj.
+	/// Releases the object at _Ptr through Destruct.
 	/// </summary>
 	internal static unsafe void jlz(std.nk* d, LBSmartLbg.SLBLGLbgFenQu* _Ptr)
 	{
-		jzj(_Ptr);
+		Destruct(_Ptr);
 	}
 
 	/// <summary>
@@ -717,17 +717,17 @@ internal partial class Module1
 	/// Reads the pointer stored at the start of d and returns the address 16 bytes past it. That
 	/// address is where the element payload is taken to begin.
 	/// </summary>
-	internal static unsafe std.ap* jph(std.zi* d)
+	internal static unsafe std.ap* Dereference(std.zi* d)
 	{
 		return (std.ap*)(*(byte**)d + 16);
 	}
 
 	/// <summary>
 	/// Inequality test: true when the first 8 bytes of the two objects differ. It is the inverse of
-	/// jpj.
+	/// Equal.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool jpi(std.zh* d, std.zh* _Right)
+	internal static unsafe bool NotEqual(std.zh* d, std.zh* _Right)
 	{
 		return (*(long*)d == *(long*)_Right ? 1 : 0) == 0;
 	}
@@ -812,12 +812,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Unlike the surrounding overloads, this one really transfers state, calling ipz with both
+	/// Unlike the surrounding overloads, this one really transfers state, calling MoveAssign with both
 	/// operands viewed as std.ka.
 	/// </summary>
 	internal static unsafe std.io* mnz(std.io* d, std.io* _Right)
 	{
-		ipz((std.ka*)d, (std.ka*)_Right);
+		MoveAssign((std.ka*)d, (std.ka*)_Right);
 		return d;
 	}
 
@@ -825,15 +825,15 @@ internal partial class Module1
 	/// Equality test on the first 8 bytes of each object, which is a single stored pointer.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool jpj(std.zh* d, std.zh* _Right)
+	internal static unsafe bool Equal(std.zh* d, std.zh* _Right)
 	{
 		return *(long*)d == *(long*)_Right;
 	}
 
 	/// <summary>
-	/// Same offset rule as jph: the stored pointer plus 16 bytes.
+	/// Same offset rule as Dereference: the stored pointer plus 16 bytes.
 	/// </summary>
-	internal static unsafe std.ap* jpl(std.zh* d)
+	internal static unsafe std.ap* Dereference(std.zh* d)
 	{
 		return (std.ap*)(*(byte**)d + 16);
 	}
@@ -890,9 +890,9 @@ internal partial class Module1
 	/// FenQu elements are 112 bytes. The matching limit in jql, jrd, jrg and jrh is ulong.MaxValue
 	/// / 112 = 164703072086692425.
 	/// </summary>
-	internal static unsafe LBSmartLbg.SLBLGLbgFenQu* jqj(std.nk* d, ulong _Count)
+	internal static unsafe LBSmartLbg.SLBLGLbgFenQu* Allocate(std.nk* d, ulong _Count)
 	{
-		return (LBSmartLbg.SLBLGLbgFenQu*)gyd(_Count, 112uL, true);
+		return (LBSmartLbg.SLBLGLbgFenQu*)Allocate(_Count, 112uL, true);
 	}
 
 	internal static unsafe LBSmartLbg.SLBLGLbgFenQu** mmu(std.lc* d)
@@ -907,7 +907,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// 164703072086692425 = ulong.MaxValue / 112, rounded down. It must stay in step with the
-	/// 112-byte size used in jqj and jre.
+	/// 112-byte size used in the std.nk and std.qz overloads of Allocate.
 	/// </summary>
 	internal static unsafe ulong jql(std.jj* d)
 	{
@@ -999,11 +999,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same 112-byte allocation as jqj.
+	/// Same 112-byte allocation as the std.nk overload of Allocate.
 	/// </summary>
-	internal static unsafe LBSmartLbg.SLBLGLbgFenQu* jre(std.qz* d, ulong _Count)
+	internal static unsafe LBSmartLbg.SLBLGLbgFenQu* Allocate(std.qz* d, ulong _Count)
 	{
-		return (LBSmartLbg.SLBLGLbgFenQu*)gyd(_Count, 112uL, true);
+		return (LBSmartLbg.SLBLGLbgFenQu*)Allocate(_Count, 112uL, true);
 	}
 
 	/// <summary>
@@ -1105,28 +1105,28 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards to jxk with the container passed first, unlike jlj, which passes the container as
+	/// Forwards to CopyConstruct with the container passed first, unlike jlj, which passes the container as
 	/// std.aao.
 	/// </summary>
 	internal static unsafe void jry(std.aao* _Al, std.ap* _Ptr, std.ap* d)
 	{
-		jxk(_Al, _Ptr, d);
+		CopyConstruct(_Al, _Ptr, d);
 	}
 
 	/// <summary>
-	/// Releases through img, as jlv does.
+	/// Releases through Destruct, as jlv does.
 	/// </summary>
 	internal static unsafe void jsb(std.qt* _Al, LBSmartLbg.SLBLGLbgCompGeo* _Ptr)
 	{
-		img(_Ptr);
+		Destruct(_Ptr);
 	}
 
 	/// <summary>
-	/// Releases through jzj, as jlz does.
+	/// Releases through Destruct, as jlz does.
 	/// </summary>
 	internal static unsafe void jsd(std.qz* _Al, LBSmartLbg.SLBLGLbgFenQu* _Ptr)
 	{
-		jzj(_Ptr);
+		Destruct(_Ptr);
 	}
 
 	internal static unsafe LBSmartLbg.SLBLGLbgGeoPipe* jsr(LBSmartLbg.SLBLGLbgGeoPipe* _Src)
@@ -1251,12 +1251,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies the range [_First, _Last) of FenQu elements into _Ptr through jza, with the container
+	/// Copies the range [_First, _Last) of FenQu elements into _Ptr through UninitializedCopy, with the container
 	/// viewed as std.nk.
 	/// </summary>
 	internal static unsafe LBSmartLbg.SLBLGLbgFenQu* jun(std.jj* d, std.zz _First, std.zz _Last, LBSmartLbg.SLBLGLbgFenQu* _Ptr)
 	{
-		return jza(_First, _Last, _Ptr, (std.nk*)d);
+		return UninitializedCopy(_First, _Last, _Ptr, (std.nk*)d);
 	}
 
 	internal static unsafe std.no* jup(std.no* _Arg)

@@ -23,7 +23,7 @@ internal partial class Module1
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl)]
     internal static extern int fclose(ulong file);
 
-    // operator delete(void*, size_t): frees what gyd allocated.
+    // operator delete(void*, size_t): frees what Allocate allocated.
     internal static unsafe void delete(void* _Ptr, ulong _Size)
     {
         Marshal.FreeHGlobal((IntPtr)_Ptr);
@@ -34,86 +34,86 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void* gyd(ulong _Count, ulong _Sz, bool _Try_aligned_allocation)
+    internal static unsafe void* Allocate(ulong _Count, ulong _Sz, bool _Try_aligned_allocation)
     {
         return (void*)Marshal.AllocHGlobal((IntPtr)(long)checked(_Count * _Sz));
     }
 
-    internal static unsafe void gye(void* _Ptr, ulong _Count, ulong _Sz)
+    internal static unsafe void Deallocate(void* _Ptr, ulong _Count, ulong _Sz)
     {
         Marshal.FreeHGlobal((IntPtr)_Ptr);
     }
 
     // Destructors of types whose declared fields own nothing.
-    internal static unsafe void hhm(LBSmartLbg.SLBLGLbgGeoImageStream* self) { }
-    internal static unsafe void hhk(LBSmartLbg.SLBLGLbgGeoImage* self) { }
-    internal static unsafe void ifu(LBSmartLbg.SLBLGLbgGeoTrangle* self) { }
-    internal static unsafe void lar(LBIM.GeometryModelResource.CLBIMVisualShell* self) { }
-    internal static unsafe void laa(LBIM.GeometryPrimitiveResource.CLBIMVector* self) { }
-    internal static unsafe void lap(LBIM.GeometryPrimitiveResource.CLBIMPosition* self) { }
-    internal static unsafe void laq(LBIM.GeometryModelResource.CLBIMMesh* self) { }
-    internal static unsafe void las(LBIM.GeometryModelResource.CLBIMShell* self) { }
-    internal static unsafe void lax(KnSbInterface* self) { }
-    internal static unsafe void ilx(RhinoDataExportPDS.CLBGDataManager* self) { }
-    internal static unsafe void img(LBSmartLbg.SLBLGLbgCompGeo* self) { }
-    internal static unsafe void jzj(LBSmartLbg.SLBLGLbgFenQu* self) { }
-    internal static unsafe void idn(std.jz* self, uint flags) { }
+    internal static unsafe void Destruct(LBSmartLbg.SLBLGLbgGeoImageStream* self) { }
+    internal static unsafe void Destruct(LBSmartLbg.SLBLGLbgGeoImage* self) { }
+    internal static unsafe void Destruct(LBSmartLbg.SLBLGLbgGeoTrangle* self) { }
+    internal static unsafe void Destruct(LBIM.GeometryModelResource.CLBIMVisualShell* self) { }
+    internal static unsafe void Destruct(LBIM.GeometryPrimitiveResource.CLBIMVector* self) { }
+    internal static unsafe void Destruct(LBIM.GeometryPrimitiveResource.CLBIMPosition* self) { }
+    internal static unsafe void Destruct(LBIM.GeometryModelResource.CLBIMMesh* self) { }
+    internal static unsafe void Destruct(LBIM.GeometryModelResource.CLBIMShell* self) { }
+    internal static unsafe void Destruct(KnSbInterface* self) { }
+    internal static unsafe void Destruct(RhinoDataExportPDS.CLBGDataManager* self) { }
+    internal static unsafe void Destruct(LBSmartLbg.SLBLGLbgCompGeo* self) { }
+    internal static unsafe void Destruct(LBSmartLbg.SLBLGLbgFenQu* self) { }
+    internal static unsafe void DeletingDestructor(std.jz* self, uint flags) { }
 
     // The vector of positions: destroys each element, then frees the storage.
-    internal static unsafe void hmb(std.km* self)
+    internal static unsafe void Destruct(std.km* self)
     {
         var first = (LBIM.GeometryPrimitiveResource.CLBIMPosition*)self->_Ptr;
         var last = *(LBIM.GeometryPrimitiveResource.CLBIMPosition**)((byte*)self + 8);
         for (var p = first; p != last; p++)
-            lap(p);
-        ipv(&self->_Ptr);
+            Destruct(p);
+        FreeStorage(&self->_Ptr);
     }
 
-    internal static unsafe void ipj(std.jh* self)
+    internal static unsafe void Tidy(std.jh* self)
     {
         var first = (LBSmartLbg.SLBLGLbgCompGeo*)self->_Ptr;
         var last = *(LBSmartLbg.SLBLGLbgCompGeo**)((byte*)self + 8);
         for (var p = first; p != last; p++)
-            img(p);
-        ipv(&self->_Ptr);
+            Destruct(p);
+        FreeStorage(&self->_Ptr);
     }
 
-    internal static unsafe void ipn(std.ji* self)
+    internal static unsafe void Tidy(std.ji* self)
     {
-        ipv(&self->_Ptr);
+        FreeStorage(&self->_Ptr);
     }
 
-    internal static unsafe void ipp(std.jj* self)
+    internal static unsafe void Tidy(std.jj* self)
     {
         var first = (LBSmartLbg.SLBLGLbgFenQu*)self->_Ptr;
         var last = *(LBSmartLbg.SLBLGLbgFenQu**)((byte*)self + 8);
         for (var p = first; p != last; p++)
-            jzj(p);
-        ipv(&self->_Ptr);
+            Destruct(p);
+        FreeStorage(&self->_Ptr);
     }
 
     // Frees a vector's storage and clears its first, last and end pointers.
-    internal static unsafe void ipv(void** vector)
+    internal static unsafe void FreeStorage(void** vector)
     {
         if (vector[0] != null)
-            gye(vector[0], 0UL, 1UL);
+            Deallocate(vector[0], 0UL, 1UL);
         vector[0] = vector[1] = vector[2] = null;
     }
 
     // Move assignment: takes the right side's storage and leaves it empty.
-    internal static unsafe void ipz(std.ka* self, std.ka* _Right)
+    internal static unsafe void MoveAssign(std.ka* self, std.ka* _Right)
     {
         if (self == _Right)
             return;
 
-        ipv(&self->_Ptr);
+        FreeStorage(&self->_Ptr);
         *self = *_Right;
         var right = (void**)_Right;
         right[0] = right[1] = right[2] = null;
     }
 
     // The list of wide strings: frees every node and its string, then the head node.
-    internal static unsafe void iqw(std.aaa* self)
+    internal static unsafe void Tidy(std.aaa* self)
     {
         var head = (std.aai*)self->_Ptr;
         if (head == null)
@@ -123,20 +123,20 @@ internal partial class Module1
         while (node != head)
         {
             var next = (std.aai*)node->_Ptr;
-            jxl((std.ap*)((byte*)node + 16));
-            gye(node, 1UL, 48UL);
+            Destruct((std.ap*)((byte*)node + 16));
+            Deallocate(node, 1UL, 48UL);
             node = next;
         }
 
-        gye(head, 1UL, 48UL);
+        Deallocate(head, 1UL, 48UL);
         self->_Ptr = null;
         *(long*)((byte*)self + 8) = 0L;
     }
 
     // The tree's head node: its left, parent and right point at itself; black and nil.
-    internal static unsafe std.xw* igw(std.xp* self)
+    internal static unsafe std.xw* NewHeadNode(std.xp* self)
     {
-        var head = (std.xw*)gyd(1UL, 48UL, true);
+        var head = (std.xw*)Allocate(1UL, 48UL, true);
         var links = (std.xw**)head;
         links[0] = links[1] = links[2] = head;
         *((byte*)head + 24) = 1;
@@ -145,23 +145,23 @@ internal partial class Module1
     }
 
     // Tree iterator ++: to the leftmost node of the right subtree, else up past the right links.
-    internal static unsafe void ihx(std.yl* self)
+    internal static unsafe void Increment(std.yl* self)
     {
         var node = (std.xw*)*(long*)self;
-        if (ihz(node))
+        if (IsNil(node))
             return;
 
         var right = ((std.xw**)node)[2];
-        if (!ihz(right))
+        if (!IsNil(right))
         {
-            while (!ihz(((std.xw**)right)[0]))
+            while (!IsNil(((std.xw**)right)[0]))
                 right = ((std.xw**)right)[0];
             node = right;
         }
         else
         {
             std.xw* parent;
-            while (!ihz(parent = ((std.xw**)node)[1]) && node == ((std.xw**)parent)[2])
+            while (!IsNil(parent = ((std.xw**)node)[1]) && node == ((std.xw**)parent)[2])
                 node = parent;
             node = parent;
         }
@@ -171,76 +171,76 @@ internal partial class Module1
 
     // Tree iterator --: from the head to the largest node, else to the rightmost node of the left
     // subtree, else up past the left links.
-    internal static unsafe void ijs(std.yl* self)
+    internal static unsafe void Decrement(std.yl* self)
     {
         var node = (std.xw*)*(long*)self;
         var links = (std.xw**)node;
-        if (ihz(node))
+        if (IsNil(node))
         {
             node = links[2];
         }
-        else if (!ihz(links[0]))
+        else if (!IsNil(links[0]))
         {
             node = links[0];
-            while (!ihz(((std.xw**)node)[2]))
+            while (!IsNil(((std.xw**)node)[2]))
                 node = ((std.xw**)node)[2];
         }
         else
         {
             std.xw* parent;
-            while (!ihz(parent = ((std.xw**)node)[1]) && node == ((std.xw**)parent)[0])
+            while (!IsNil(parent = ((std.xw**)node)[1]) && node == ((std.xw**)parent)[0])
                 node = parent;
-            if (!ihz(node))
+            if (!IsNil(node))
                 node = parent;
         }
 
         *(long*)self = (long)node;
     }
 
-    internal static unsafe bool ihz(std.xw* node)
+    internal static unsafe bool IsNil(std.xw* node)
     {
         return *((byte*)node + 25) != 0;
     }
 
     // Reads a Guid written as text ("{...}" or plain) from the wide string into its 16 bytes.
-    internal static unsafe void ikt(LBSmartFormat.SLBFTGuid* self, std.ap* strGuid)
+    internal static unsafe void ParseGuid(LBSmartFormat.SLBFTGuid* self, std.ap* strGuid)
     {
-        var bytes = Guid.Parse(jxm(strGuid)).ToByteArray();
+        var bytes = Guid.Parse(GetString(strGuid)).ToByteArray();
         Marshal.Copy(bytes, 0, (IntPtr)self, 16);
     }
 
     // Copies of types whose declared fields own nothing: the bytes of the object.
-    internal static unsafe void hhj(LBSmartLbg.SLBLGLbgGeoImage* self, LBSmartLbg.SLBLGLbgGeoImage* _Right)
+    internal static unsafe void CopyConstruct(LBSmartLbg.SLBLGLbgGeoImage* self, LBSmartLbg.SLBLGLbgGeoImage* _Right)
     {
         *self = *_Right;
     }
 
-    internal static unsafe void ila(LBSmartLbg.SLBLGLbgCompGeo* self, LBSmartLbg.SLBLGLbgCompGeo* _Right)
+    internal static unsafe void CopyConstruct(LBSmartLbg.SLBLGLbgCompGeo* self, LBSmartLbg.SLBLGLbgCompGeo* _Right)
     {
         *self = *_Right;
     }
 
-    internal static unsafe void jpc(LBSmartLbg.SLBLGLbgGeoRelInclude* self, LBSmartLbg.SLBLGLbgGeoRelInclude* _Right)
+    internal static unsafe void CopyConstruct(LBSmartLbg.SLBLGLbgGeoRelInclude* self, LBSmartLbg.SLBLGLbgGeoRelInclude* _Right)
     {
         *self = *_Right;
     }
 
-    internal static unsafe void lbu(LBIM.GeometryModelResource.CLBIMVisualShell* self, LBIM.GeometryModelResource.CLBIMVisualShell* _Right)
+    internal static unsafe void CopyConstruct(LBIM.GeometryModelResource.CLBIMVisualShell* self, LBIM.GeometryModelResource.CLBIMVisualShell* _Right)
     {
         *self = *_Right;
     }
 
     // Copy-constructs the wide string t at _Ptr: up to 7 characters stay in the inline buffer,
     // longer ones get storage of their own.
-    internal static unsafe void jxk(std.aao* _Al, std.ap* _Ptr, std.ap* t)
+    internal static unsafe void CopyConstruct(std.aao* _Al, std.ap* _Ptr, std.ap* t)
     {
         ulong size = *(ulong*)((byte*)t + 16);
-        char* source = jxn(t);
+        char* source = StringData(t);
         char* target = (char*)_Ptr;
         ulong capacity = 7UL;
         if (size > 7UL)
         {
-            target = (char*)gyd(size + 1UL, 2UL, true);
+            target = (char*)Allocate(size + 1UL, 2UL, true);
             *(char**)_Ptr = target;
             capacity = size;
         }
@@ -250,24 +250,24 @@ internal partial class Module1
         *(ulong*)((byte*)_Ptr + 24) = capacity;
     }
 
-    internal static unsafe char* jxn(std.ap* self)
+    internal static unsafe char* StringData(std.ap* self)
     {
         return *(ulong*)((byte*)self + 24) > 7UL ? *(char**)self : (char*)self;
     }
 
-    internal static unsafe string jxm(std.ap* self)
+    internal static unsafe string GetString(std.ap* self)
     {
-        return new string(jxn(self), 0, (int)*(ulong*)((byte*)self + 16));
+        return new string(StringData(self), 0, (int)*(ulong*)((byte*)self + 16));
     }
 
-    internal static unsafe void jxl(std.ap* self)
+    internal static unsafe void Destruct(std.ap* self)
     {
         if (*(ulong*)((byte*)self + 24) > 7UL)
-            gye(*(char**)self, 0UL, 2UL);
+            Deallocate(*(char**)self, 0UL, 2UL);
     }
 
     // Range copies: each element from _First up to _Last into _Dest; returns the end of the copy.
-    internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* jri(std.hu _First, std.hu _Last,
+    internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMPosition* UninitializedCopy(std.hu _First, std.hu _Last,
         LBIM.GeometryPrimitiveResource.CLBIMPosition* _Dest, std.pz* _Al)
     {
         for (var p = (LBIM.GeometryPrimitiveResource.CLBIMPosition*)_First._Ptr; p != _Last._Ptr; p++)
@@ -275,14 +275,14 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe std.mh* jro(std.hw _First, std.hw _Last, std.mh* _Dest, std.pv* _Al)
+    internal static unsafe std.mh* UninitializedCopy(std.hw _First, std.hw _Last, std.mh* _Dest, std.pv* _Al)
     {
         for (var p = (std.mh*)_First._Ptr; p != _Last._Ptr; p++)
             *_Dest++ = *p;
         return _Dest;
     }
 
-    internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMVector* jrr(std.hx _First, std.hx _Last,
+    internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMVector* UninitializedCopy(std.hx _First, std.hx _Last,
         LBIM.GeometryPrimitiveResource.CLBIMVector* _Dest, std.ps* _Al)
     {
         for (var p = (LBIM.GeometryPrimitiveResource.CLBIMVector*)_First._Ptr; p != _Last._Ptr; p++)
@@ -290,7 +290,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe LBSmartLbg.SLBLGLbgFenQu* jza(std.zz _First, std.zz _Last,
+    internal static unsafe LBSmartLbg.SLBLGLbgFenQu* UninitializedCopy(std.zz _First, std.zz _Last,
         LBSmartLbg.SLBLGLbgFenQu* _Dest, std.nk* _Al)
     {
         for (var p = (LBSmartLbg.SLBLGLbgFenQu*)_First._Ptr; p != _Last._Ptr; p++)

@@ -34,7 +34,7 @@ internal partial class Module1
 
     internal static unsafe void icz(std.oz* self, LBSmartLbg.SLBLGLbgGeoTrangle* _Ptr)
     {
-        ifu(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe LBSmartLbg.SLBLGLbgGeoImageStream* ida(
@@ -45,7 +45,7 @@ internal partial class Module1
 
     internal static unsafe void idb(std.pf* self, LBSmartLbg.SLBLGLbgGeoImageStream* _Ptr)
     {
-        hhm(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void idc(std.ug* self, std.ly** _Ptr)
@@ -60,7 +60,7 @@ internal partial class Module1
 
     internal static unsafe void ide(std.pc* self, LBIM.GeometryModelResource.CLBIMVisualShell* _Ptr)
     {
-        lar(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe LBIM.GeometryPrimitiveResource.CLBIMVector* idf(
@@ -71,7 +71,7 @@ internal partial class Module1
 
     internal static unsafe void idg(std.ps* self, LBIM.GeometryPrimitiveResource.CLBIMVector* _Ptr)
     {
-        laa(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe int* idh(int* _Src)
@@ -93,52 +93,52 @@ internal partial class Module1
 
     internal static unsafe void idl(std.pz* self, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Ptr)
     {
-        lap(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void idm(std.ug* self, std.jz* _Ptr)
     {
-        idn(_Ptr, 0U);
+        DeletingDestructor(_Ptr, 0U);
     }
 
     internal static unsafe void idt(std.rg* _Al, LBSmartLbg.SLBLGLbgGeoImage* _Ptr)
     {
-        hhk(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void idu(std.ri* _Al, LBSmartLbg.SLBLGLbgGeoPipe* _Ptr)
     {
-        hmb((std.km*)_Ptr);
+        Destruct((std.km*)_Ptr);
     }
 
     internal static unsafe void idx(std.ro* _Al, LBIM.GeometryModelResource.CLBIMMesh* _Ptr)
     {
-        laq(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void idy(std.rq* _Al, LBIM.GeometryModelResource.CLBIMShell* _Ptr)
     {
-        las(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void ied(std.sa* _Al, LBSmartLbg.SLBLGLbgGeoTrangle* _Ptr)
     {
-        ifu(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void iee(std.sd* _Al, LBSmartLbg.SLBLGLbgGeoImageStream* _Ptr)
     {
-        hhm(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void ief(std.sh* _Al, LBIM.GeometryModelResource.CLBIMVisualShell* _Ptr)
     {
-        lar(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void ieg(std.si* _Al, LBIM.GeometryPrimitiveResource.CLBIMVector* _Ptr)
     {
-        laa(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe std._Really_trivial_ptr_iterator_tag* ieh(
@@ -149,7 +149,7 @@ internal partial class Module1
 
     internal static unsafe void iej(std.sl* _Al, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Ptr)
     {
-        lap(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe LBSmartLbg.SLBLGLbgGeoImage* iek(
@@ -171,7 +171,7 @@ internal partial class Module1
                 return;
             }
 
-            hhj(_Ptr, value);
+            CopyConstruct(_Ptr, value);
             constructed = true;
             return;
         }
@@ -186,52 +186,52 @@ internal partial class Module1
 
     internal static unsafe void ieo(std.rg* self, LBSmartLbg.SLBLGLbgGeoImage* _Ptr)
     {
-        hhk(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void iep(std.ri* self, LBSmartLbg.SLBLGLbgGeoPipe* _Ptr)
     {
-        hmb((std.km*)_Ptr);
+        Destruct((std.km*)_Ptr);
     }
 
     internal static unsafe void ies(std.ro* self, LBIM.GeometryModelResource.CLBIMMesh* _Ptr)
     {
-        laq(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void iet(std.rq* self, LBIM.GeometryModelResource.CLBIMShell* _Ptr)
     {
-        las(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void iey(std.sa* self, LBSmartLbg.SLBLGLbgGeoTrangle* _Ptr)
     {
-        ifu(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void iez(std.sd* self, LBSmartLbg.SLBLGLbgGeoImageStream* _Ptr)
     {
-        hhm(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void ifa(std.sh* self, LBIM.GeometryModelResource.CLBIMVisualShell* _Ptr)
     {
-        lar(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void ifb(std.si* self, LBIM.GeometryPrimitiveResource.CLBIMVector* _Ptr)
     {
-        laa(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe void ifd(std.sl* self, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Ptr)
     {
-        lap(_Ptr);
+        Destruct(_Ptr);
     }
 
-    internal static unsafe void* ifg(LBSmartLbg.SLBLGLbgGeoImage* self, uint flags)
+    internal static unsafe void* DeletingDestructor(LBSmartLbg.SLBLGLbgGeoImage* self, uint flags)
     {
-        hhk(self);
+        Destruct(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 160UL);
@@ -240,9 +240,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void* ifh(LBSmartLbg.SLBLGLbgGeoPipe* self, uint flags)
+    internal static unsafe void* DeletingDestructor(LBSmartLbg.SLBLGLbgGeoPipe* self, uint flags)
     {
-        hmb((std.km*)self);
+        Destruct((std.km*)self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 40UL);
@@ -251,9 +251,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void* ifj(LBIM.GeometryModelResource.CLBIMMesh* self, uint flags)
+    internal static unsafe void* DeletingDestructor(LBIM.GeometryModelResource.CLBIMMesh* self, uint flags)
     {
-        laq(self);
+        Destruct(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 16UL);
@@ -262,9 +262,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void* ifk(LBIM.GeometryModelResource.CLBIMShell* self, uint flags)
+    internal static unsafe void* DeletingDestructor(LBIM.GeometryModelResource.CLBIMShell* self, uint flags)
     {
-        las(self);
+        Destruct(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 16UL);
@@ -273,9 +273,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void* ifl(LBSmartLbg.SLBLGLbgGeoTrangle* self, uint flags)
+    internal static unsafe void* DeletingDestructor(LBSmartLbg.SLBLGLbgGeoTrangle* self, uint flags)
     {
-        ifu(self);
+        Destruct(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 216UL);
@@ -284,9 +284,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void* ifm(LBSmartLbg.SLBLGLbgGeoImageStream* self, uint flags)
+    internal static unsafe void* DeletingDestructor(LBSmartLbg.SLBLGLbgGeoImageStream* self, uint flags)
     {
-        hhm(self);
+        Destruct(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 224UL);
@@ -295,9 +295,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void* ifn(LBIM.GeometryModelResource.CLBIMVisualShell* self, uint flags)
+    internal static unsafe void* DeletingDestructor(LBIM.GeometryModelResource.CLBIMVisualShell* self, uint flags)
     {
-        lar(self);
+        Destruct(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 24UL);
@@ -306,9 +306,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void* ifo(LBIM.GeometryPrimitiveResource.CLBIMVector* self, uint flags)
+    internal static unsafe void* DeletingDestructor(LBIM.GeometryPrimitiveResource.CLBIMVector* self, uint flags)
     {
-        laa(self);
+        Destruct(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 24UL);
@@ -317,9 +317,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void* ifp(LBIM.GeometryPrimitiveResource.CLBIMPosition* self, uint flags)
+    internal static unsafe void* DeletingDestructor(LBIM.GeometryPrimitiveResource.CLBIMPosition* self, uint flags)
     {
-        lap(self);
+        Destruct(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 24UL);
@@ -328,9 +328,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void ifs(LBSmartLbg.SLBLGLbgGeoPipe* self)
+    internal static unsafe void Destruct(LBSmartLbg.SLBLGLbgGeoPipe* self)
     {
-        hmb((std.km*)self);
+        Destruct((std.km*)self);
     }
 
     internal static unsafe LBSmartLbg.SLBLGLbgGeoImage* ifv(
@@ -352,7 +352,7 @@ internal partial class Module1
                 return;
             }
 
-            hhj(_Ptr, value);
+            CopyConstruct(_Ptr, value);
             constructed = true;
             return;
         }
@@ -378,7 +378,7 @@ internal partial class Module1
                 return;
             }
 
-            hhj(_Ptr, value);
+            CopyConstruct(_Ptr, value);
             constructed = true;
             return;
         }
@@ -391,9 +391,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void* ifz(KnSbInterface* self, uint flags)
+    internal static unsafe void* DeletingDestructor(KnSbInterface* self, uint flags)
     {
-        lax(self);
+        Destruct(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 16UL);
@@ -404,7 +404,7 @@ internal partial class Module1
 
     internal static unsafe void igg(std.xp* self)
     {
-        gye((void*)*(long*)self, 1UL, 48UL);
+        Deallocate((void*)*(long*)self, 1UL, 48UL);
     }
 
     internal static unsafe std.xw** igj(std.xp* self)
@@ -414,12 +414,12 @@ internal partial class Module1
 
     internal static unsafe void igk(std.xp* self, std.xw* _Pnode)
     {
-        gye(_Pnode, 1UL, 48UL);
+        Deallocate(_Pnode, 1UL, 48UL);
     }
 
-    internal static unsafe void igl(std.xp* self)
+    internal static unsafe void InitHead(std.xp* self)
     {
-        *(long*)self = (long)igw(self);
+        *(long*)self = (long)NewHeadNode(self);
     }
 
     internal static unsafe std.xx* ign(std.xj* self, std.xx* result)
@@ -428,27 +428,27 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.xx* igp(std.xx* self, std.xw* _Pnode, std.yf* _Plist)
+    internal static unsafe std.xx* ConstructIterator(std.xx* self, std.xw* _Pnode, std.yf* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool igq(std.xc* self, std.xc* _Right)
+    internal static unsafe bool NotEqual(std.xc* self, std.xc* _Right)
     {
         return *(long*)self != *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool igr(std.xc* self, std.xc* _Right)
+    internal static unsafe bool Equal(std.xc* self, std.xc* _Right)
     {
         return *(long*)self == *(long*)_Right;
     }
 
-    internal static unsafe void igt(std.yg* self, std.xw* _Ptr, ulong _Count)
+    internal static unsafe void Deallocate(std.yg* self, std.xw* _Ptr, ulong _Count)
     {
-        gye(_Ptr, _Count, 48UL);
+        Deallocate(_Ptr, _Count, 48UL);
     }
 
     internal static unsafe std.yf* igu(std.xp* self)
@@ -491,13 +491,13 @@ internal partial class Module1
         return (std.yg*)self;
     }
 
-    internal static unsafe std.xc* igs(std.xc* self)
+    internal static unsafe std.xc* Increment(std.xc* self)
     {
-        ihx((std.yl*)self);
+        Increment((std.yl*)self);
         return self;
     }
 
-    internal static unsafe std.xc* ihg(std.xc* self, std.xw* _Pnode, std.yf* _Plist)
+    internal static unsafe std.xc* ConstructIterator(std.xc* self, std.xw* _Pnode, std.yf* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
@@ -508,14 +508,14 @@ internal partial class Module1
         return (std.xw**)_Pnode;
     }
 
-    internal static unsafe std.xw* ihk(std.yg* self, ulong _Count)
+    internal static unsafe std.xw* Allocate(std.yg* self, ulong _Count)
     {
-        return (std.xw*)gyd(_Count, 48UL, true);
+        return (std.xw*)Allocate(_Count, 48UL, true);
     }
 
-    internal static unsafe void ihl(std.yo* self, std.xw* _Ptr, ulong _Count)
+    internal static unsafe void Deallocate(std.yo* self, std.xw* _Ptr, ulong _Count)
     {
-        gye(_Ptr, _Count, 48UL);
+        Deallocate(_Ptr, _Count, 48UL);
     }
 
     internal static unsafe std.xw** mlz(std.xp* self)
@@ -533,15 +533,15 @@ internal partial class Module1
         return (std.xw**)(*(long*)self + 16L);
     }
 
-    internal static unsafe std.yl* ihy(std.yl* self, std.xw* _Pnode, std.yf* _Plist)
+    internal static unsafe std.yl* ConstructIterator(std.yl* self, std.xw* _Pnode, std.yf* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
-    internal static unsafe std.xw* iie(std.yo* self, ulong _Count)
+    internal static unsafe std.xw* Allocate(std.yo* self, ulong _Count)
     {
-        return (std.xw*)gyd(_Count, 48UL, true);
+        return (std.xw*)Allocate(_Count, 48UL, true);
     }
 
     internal static unsafe std.yf* mma(std.xp* self)
@@ -667,9 +667,9 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.xx* iji(std.xx* self)
+    internal static unsafe std.xx* Decrement(std.xx* self)
     {
-        ijs((std.yl*)self);
+        Decrement((std.yl*)self);
         return self;
     }
 
@@ -680,7 +680,7 @@ internal partial class Module1
 
     internal static unsafe void ijk(std.xp* self, std.xw* _Pnode)
     {
-        gye(_Pnode, 1UL, 48UL);
+        Deallocate(_Pnode, 1UL, 48UL);
     }
 
     internal static unsafe double* ijn(std.xj* self, std.yp* _Val)
@@ -690,7 +690,7 @@ internal partial class Module1
 
     internal static unsafe void ijo(std.xj* self, std.xw* _Newnode)
     {
-        gye(_Newnode, 1UL, 48UL);
+        Deallocate(_Newnode, 1UL, 48UL);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -704,9 +704,9 @@ internal partial class Module1
         return (std.xk*)self;
     }
 
-    internal static unsafe std.xc* ijr(std.xc* self)
+    internal static unsafe std.xc* Decrement(std.xc* self)
     {
-        ijs((std.yl*)self);
+        Decrement((std.yl*)self);
         return self;
     }
 
@@ -795,28 +795,28 @@ internal partial class Module1
         return (std._Container_base0*)null;
     }
 
-    internal static unsafe LBSmartFormat.SLBFTGuid* ikq(LBSmartFormat.SLBFTGuid* self, std.ap* strGuid)
+    internal static unsafe LBSmartFormat.SLBFTGuid* Construct(LBSmartFormat.SLBFTGuid* self, std.ap* strGuid)
     {
-        ikt(self, strGuid);
+        ParseGuid(self, strGuid);
         return self;
     }
 
-    internal static unsafe ulong ili(LBSmartFormat.CLBFTFile* self, byte* pBuf, ulong iSize)
+    internal static unsafe ulong Write(LBSmartFormat.CLBFTFile* self, byte* pBuf, ulong iSize)
     {
         return fwrite((void*)pBuf, 1UL, iSize, *(long*)self);
     }
 
-    internal static unsafe void ilj(LBSmartFormat.CLBFTFile* self, int lPos)
+    internal static unsafe void Seek(LBSmartFormat.CLBFTFile* self, int lPos)
     {
         fseek(*(long*)self, lPos, 0);
     }
 
-    internal static unsafe int ilk(LBSmartFormat.CLBFTFile* self)
+    internal static unsafe int Tell(LBSmartFormat.CLBFTFile* self)
     {
         return ftell(*(long*)self);
     }
 
-    internal static unsafe void ill(LBSmartFormat.CLBFTFile* self)
+    internal static unsafe void Close(LBSmartFormat.CLBFTFile* self)
     {
         var file = (ulong)*(long*)self;
         if (0UL != file)
@@ -832,9 +832,9 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe void* ima(RhinoDataExportPDS.CLBGDataManager* self, uint flags)
+    internal static unsafe void* DeletingDestructor(RhinoDataExportPDS.CLBGDataManager* self, uint flags)
     {
-        ilx(self);
+        Destruct(self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self, 80UL);
@@ -844,12 +844,12 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool imm(std.aab* self, std.aab* _Right)
+    internal static unsafe bool NotEqual(std.aab* self, std.aab* _Right)
     {
         return *(long*)self != *(long*)_Right;
     }
 
-    internal static unsafe std.aab* imn(std.aab* self)
+    internal static unsafe std.aab* Increment(std.aab* self)
     {
         *(long*)self += 152L;
         return self;
@@ -860,19 +860,19 @@ internal partial class Module1
         return (std.aac*)*(long*)self;
     }
 
-    internal static unsafe std.ap* imq(std.zg* self)
+    internal static unsafe std.ap* Dereference(std.zg* self)
     {
         return (std.ap*)(*(long*)self + 16L);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool imr(std.aad* self, std.aad* _Right)
+    internal static unsafe bool NotEqual(std.aad* self, std.aad* _Right)
     {
         return *(long*)self != *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ims(std.aad* self, std.aad* _Right)
+    internal static unsafe bool Equal(std.aad* self, std.aad* _Right)
     {
         return *(long*)self == *(long*)_Right;
     }
@@ -889,19 +889,19 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void inc(std.jh* self)
+    internal static unsafe void Destruct(std.jh* self)
     {
-        ipj(self);
+        Tidy(self);
     }
 
-    internal static unsafe void ine(std.ji* self)
+    internal static unsafe void Destruct(std.ji* self)
     {
-        ipn(self);
+        Tidy(self);
     }
 
-    internal static unsafe void ing(std.jj* self)
+    internal static unsafe void Destruct(std.jj* self)
     {
-        ipp(self);
+        Tidy(self);
     }
 
     internal static unsafe std.hz* inq(std.kb* self, std.hz* result)
@@ -942,16 +942,16 @@ internal partial class Module1
 
     internal static unsafe void ion(std.aaf* self)
     {
-        gye((void*)*(long*)self, 1UL, 48UL);
+        Deallocate((void*)*(long*)self, 1UL, 48UL);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ioo(std.aab* self, std.aab* _Right)
+    internal static unsafe bool Equal(std.aab* self, std.aab* _Right)
     {
         return *(long*)self == *(long*)_Right;
     }
 
-    internal static unsafe std.aae* iop(std.aae* self, std.aac* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.aae* ConstructIterator(std.aae* self, std.aac* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)self = (long)_Parg;
         return self;
@@ -967,13 +967,13 @@ internal partial class Module1
         return (std.aah*)self;
     }
 
-    internal static unsafe std.zg* iot(std.zg* self, std.aai* _Pnode, std.aaj* _Plist)
+    internal static unsafe std.zg* ConstructIterator(std.zg* self, std.aai* _Pnode, std.aaj* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
-    internal static unsafe std.ap* iou(std.aad* self)
+    internal static unsafe std.ap* Dereference(std.aad* self)
     {
         return (std.ap*)(*(long*)self + 16L);
     }
@@ -990,7 +990,7 @@ internal partial class Module1
 
     internal static unsafe void ioy(std.aak* self)
     {
-        gye((void*)*(long*)self, 1UL, 48UL);
+        Deallocate((void*)*(long*)self, 1UL, 48UL);
     }
 
     internal static unsafe std.aai** ioz(std.aai* _Pnode)
@@ -998,9 +998,9 @@ internal partial class Module1
         return (std.aai**)_Pnode;
     }
 
-    internal static unsafe void ipb(std.aaa* self)
+    internal static unsafe void Destruct(std.aaa* self)
     {
-        iqw(self);
+        Tidy(self);
     }
 
     internal static unsafe std.zi* ipc(std.aaa* self, std.zi* result)
@@ -1025,7 +1025,7 @@ internal partial class Module1
 
     internal static unsafe void ipq(std.ld* self)
     {
-        gye((void*)*(long*)self, 1UL, 168UL);
+        Deallocate((void*)*(long*)self, 1UL, 168UL);
     }
 
     internal static unsafe std.lg** mhq(std.lf* self)
@@ -1106,7 +1106,7 @@ internal partial class Module1
         return (LBSmartLbg.SLBLGLbgGeoImageStream**)self;
     }
 
-    internal static unsafe std.hz* iqa(std.hz* self, LBSmartLbg.SLBLGLbgGeoVertexJoint* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.hz* ConstructIterator(std.hz* self, LBSmartLbg.SLBLGLbgGeoVertexJoint* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)self = (long)_Parg;
         return self;
@@ -1122,7 +1122,7 @@ internal partial class Module1
         return (std.mc*)self;
     }
 
-    internal static unsafe std.hv* iqb(std.hv* self, byte* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.hv* ConstructIterator(std.hv* self, byte* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)self = (long)_Parg;
         return self;
@@ -1138,7 +1138,7 @@ internal partial class Module1
         return (std.me*)self;
     }
 
-    internal static unsafe std.hx* iqc(std.hx* self, LBIM.GeometryPrimitiveResource.CLBIMVector* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.hx* ConstructIterator(std.hx* self, LBIM.GeometryPrimitiveResource.CLBIMVector* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)self = (long)_Parg;
         return self;
@@ -1154,7 +1154,7 @@ internal partial class Module1
         return (std.mg*)self;
     }
 
-    internal static unsafe std.hw* iqd(std.hw* self, std.mh* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.hw* ConstructIterator(std.hw* self, std.mh* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)self = (long)_Parg;
         return self;
@@ -1170,13 +1170,13 @@ internal partial class Module1
         return (std.mj*)self;
     }
 
-    internal static unsafe std.hy* iqe(std.hy* self, int* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.hy* ConstructIterator(std.hy* self, int* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)self = (long)_Parg;
         return self;
     }
 
-    internal static unsafe std.hu* iqf(std.hu* self, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.hu* ConstructIterator(std.hu* self, LBIM.GeometryPrimitiveResource.CLBIMPosition* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)self = (long)_Parg;
         return self;

@@ -59,7 +59,7 @@ namespace std
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct jw { }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct jx { }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct jz { }
-    // vector storage: first, last and end, moved whole by ipz
+    // vector storage: first, last and end, moved whole by MoveAssign
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 24)] internal unsafe struct ka { internal void* _Ptr; }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 8)] internal unsafe struct kb { internal void* _Ptr; }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 8)] internal unsafe struct kd { internal void* _Ptr; }

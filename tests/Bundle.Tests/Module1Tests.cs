@@ -13,14 +13,14 @@ public unsafe class Module1Tests
         byte[] data = { 1, 2, 3, 4, 5 };
         fixed (byte* p = data)
         {
-            Assert.Equal(5UL, Module1.ili(&file, p, 5UL));
-            Assert.Equal(5, Module1.ilk(&file));
-            Module1.ilj(&file, 1);
-            Module1.ili(&file, p + 4, 1UL);
+            Assert.Equal(5UL, Module1.Write(&file, p, 5UL));
+            Assert.Equal(5, Module1.Tell(&file));
+            Module1.Seek(&file, 1);
+            Module1.Write(&file, p + 4, 1UL);
         }
-        Module1.ill(&file);
+        Module1.Close(&file);
         Assert.Equal(0L, file._File);
-        Module1.ill(&file);
+        Module1.Close(&file);
         Assert.Equal(new byte[] { 1, 5, 3, 4, 5 }, File.ReadAllBytes(path));
     }
 
@@ -39,9 +39,9 @@ public unsafe class Module1Tests
         {
             std.ap source, copy;
             Set(&source, text);
-            Module1.jxk(null, &copy, &source);
-            Assert.Equal(text, Module1.jxm(&copy));
-            Assert.Equal(text.Length > 7, Module1.jxn(&copy) != (char*)&copy && Module1.jxn(&copy) != Module1.jxn(&source));
+            Module1.CopyConstruct(null, &copy, &source);
+            Assert.Equal(text, Module1.GetString(&copy));
+            Assert.Equal(text.Length > 7, Module1.StringData(&copy) != (char*)&copy && Module1.StringData(&copy) != Module1.StringData(&source));
         }
     }
 
@@ -52,19 +52,19 @@ public unsafe class Module1Tests
         std.ap text;
         Set(&text, guid.ToString("B"));
         LBSmartFormat.SLBFTGuid parsed;
-        Module1.ikq(&parsed, &text);
+        Module1.Construct(&parsed, &text);
         var bytes = new byte[16];
         Marshal.Copy((IntPtr)(&parsed), bytes, 0, 16);
         Assert.Equal(guid, new Guid(bytes));
         Set(&text, "not a guid");
         var thrown = false;
-        try { Module1.ikq(&parsed, &text); } catch (FormatException) { thrown = true; }
+        try { Module1.Construct(&parsed, &text); } catch (FormatException) { thrown = true; }
         Assert.True(thrown);
     }
 
     static std.xw* Node(std.xw* head, double key)
     {
-        var node = (std.xw*)Module1.gyd(1UL, 48UL, true);
+        var node = (std.xw*)Module1.Allocate(1UL, 48UL, true);
         var links = (std.xw**)node;
         links[0] = links[1] = links[2] = head;
         *((byte*)node + 25) = 0;
@@ -76,7 +76,7 @@ public unsafe class Module1Tests
     public void TreeIteratorWalksInOrderBothWays()
     {
         std.xp tree;
-        Module1.igl(&tree);
+        Module1.InitHead(&tree);
         var head = (std.xw*)tree._Ptr;
         // 2 at the root, 1 on its left, 3 on its right, 2.5 left of 3
         var n2 = Node(head, 2); var n1 = Node(head, 1); var n3 = Node(head, 3); var n25 = Node(head, 2.5);
@@ -85,13 +85,13 @@ public unsafe class Module1Tests
         ((std.xw**)n3)[0] = n25; ((std.xw**)n25)[1] = n3;
 
         std.xc it;
-        Module1.ihg(&it, n1, null);
+        Module1.ConstructIterator(&it, n1, null);
         var keys = "";
-        for (; *(long*)&it != (long)head; Module1.igs(&it))
+        for (; *(long*)&it != (long)head; Module1.Increment(&it))
             keys += *(double*)((byte*)*(long*)&it + 32) + " ";
         Assert.Equal("1 2 2.5 3 ", keys);
         keys = "";
-        do { Module1.ijr(&it); keys += *(double*)((byte*)*(long*)&it + 32) + " "; } while (*(long*)&it != (long)n1);
+        do { Module1.Decrement(&it); keys += *(double*)((byte*)*(long*)&it + 32) + " "; } while (*(long*)&it != (long)n1);
         Assert.Equal("3 2.5 2 1 ", keys);
     }
 }
