@@ -250,7 +250,6 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void jlk(std.qt* d, LBSmartLbg.SLBLGLbgCompGeo* _Ptr, LBSmartLbg.SLBLGLbgCompGeo* t)
 	{
-		LBSmartLbg.SLBLGLbgCompGeo* ptr = _Ptr;
 		bool flag = false;
 		try
 		{
@@ -271,9 +270,7 @@ internal partial class Module1
 			// This branch is reached only when the copy call threw.
 			if (!flag)
 			{
-				void* storeForLocal = ptr;
-				void* ptr3 = ptr;
-				delete((void*)storeForLocal, (void*)ptr3);
+				delete(_Ptr, _Ptr);
 			}
 		}
 	}
@@ -283,7 +280,6 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void jll(std.qt* d, LBSmartLbg.SLBLGLbgCompGeo* _Ptr, LBSmartLbg.SLBLGLbgCompGeo* t)
 	{
-		LBSmartLbg.SLBLGLbgCompGeo* ptr = _Ptr;
 		bool flag = false;
 		try
 		{
@@ -301,9 +297,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				void* storeForLocal = ptr;
-				void* ptr3 = ptr;
-				delete((void*)storeForLocal, (void*)ptr3);
+				delete(_Ptr, _Ptr);
 			}
 		}
 	}
@@ -313,7 +307,6 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void jln(std.rf* d, LBSmartLbg.SLBLGLbgGeoRelInclude* _Ptr, LBSmartLbg.SLBLGLbgGeoRelInclude* t)
 	{
-		LBSmartLbg.SLBLGLbgGeoRelInclude* ptr = _Ptr;
 		bool flag = false;
 		try
 		{
@@ -331,9 +324,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				void* storeForLocal = ptr;
-				void* ptr3 = ptr;
-				delete((void*)storeForLocal, (void*)ptr3);
+				delete(_Ptr, _Ptr);
 			}
 		}
 	}
@@ -343,7 +334,6 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void jlo(std.rf* d, LBSmartLbg.SLBLGLbgGeoRelInclude* _Ptr, LBSmartLbg.SLBLGLbgGeoRelInclude* t)
 	{
-		LBSmartLbg.SLBLGLbgGeoRelInclude* ptr = _Ptr;
 		bool flag = false;
 		try
 		{
@@ -361,9 +351,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				void* storeForLocal = ptr;
-				void* ptr3 = ptr;
-				delete((void*)storeForLocal, (void*)ptr3);
+				delete(_Ptr, _Ptr);
 			}
 		}
 	}
@@ -373,7 +361,6 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void jlp(std.sh* d, LBIM.GeometryModelResource.CLBIMVisualShell* _Ptr, LBIM.GeometryModelResource.CLBIMVisualShell* t)
 	{
-		LBIM.GeometryModelResource.CLBIMVisualShell* ptr = _Ptr;
 		bool flag = false;
 		try
 		{
@@ -391,9 +378,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				void* storeForLocal = ptr;
-				void* ptr3 = ptr;
-				delete((void*)storeForLocal, (void*)ptr3);
+				delete(_Ptr, _Ptr);
 			}
 		}
 	}
@@ -403,7 +388,6 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void jlq(std.sh* d, LBIM.GeometryModelResource.CLBIMVisualShell* _Ptr, LBIM.GeometryModelResource.CLBIMVisualShell* t)
 	{
-		LBIM.GeometryModelResource.CLBIMVisualShell* ptr = _Ptr;
 		bool flag = false;
 		try
 		{
@@ -421,9 +405,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				void* storeForLocal = ptr;
-				void* ptr3 = ptr;
-				delete((void*)storeForLocal, (void*)ptr3);
+				delete(_Ptr, _Ptr);
 			}
 		}
 	}
@@ -729,7 +711,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEqual(std.zh* d, std.zh* _Right)
 	{
-		return (*(long*)d == *(long*)_Right ? 1 : 0) == 0;
+		return *(long*)d != *(long*)_Right;
 	}
 
 	/// <summary>

@@ -81,7 +81,7 @@ internal partial class Module1
 
     internal static unsafe int** idj(int** _Dest, int* _Src)
     {
-        *(long*)_Dest = (long)_Src;
+        *_Dest = _Src;
         return _Dest;
     }
 
@@ -161,7 +161,6 @@ internal partial class Module1
     internal static unsafe void ien(std.lj* self, LBSmartLbg.SLBLGLbgGeoImage* _Ptr,
         LBSmartLbg.SLBLGLbgGeoImage* value)
     {
-        var temp = _Ptr;
         var constructed = false;
         try
         {
@@ -179,7 +178,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*)temp, (void*)_Ptr);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -234,7 +233,7 @@ internal partial class Module1
         Destruct(self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self, 160UL);
+            delete(self, 160UL);
         }
 
         return self;
@@ -245,7 +244,7 @@ internal partial class Module1
         Destruct((std.km*)self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self, 40UL);
+            delete(self, 40UL);
         }
 
         return self;
@@ -256,7 +255,7 @@ internal partial class Module1
         Destruct(self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self, 16UL);
+            delete(self, 16UL);
         }
 
         return self;
@@ -267,7 +266,7 @@ internal partial class Module1
         Destruct(self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self, 16UL);
+            delete(self, 16UL);
         }
 
         return self;
@@ -278,7 +277,7 @@ internal partial class Module1
         Destruct(self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self, 216UL);
+            delete(self, 216UL);
         }
 
         return self;
@@ -289,7 +288,7 @@ internal partial class Module1
         Destruct(self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self, 224UL);
+            delete(self, 224UL);
         }
 
         return self;
@@ -300,7 +299,7 @@ internal partial class Module1
         Destruct(self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self, 24UL);
+            delete(self, 24UL);
         }
 
         return self;
@@ -311,7 +310,7 @@ internal partial class Module1
         Destruct(self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self, 24UL);
+            delete(self, 24UL);
         }
 
         return self;
@@ -322,7 +321,7 @@ internal partial class Module1
         Destruct(self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self, 24UL);
+            delete(self, 24UL);
         }
 
         return self;
@@ -342,7 +341,6 @@ internal partial class Module1
     internal static unsafe void ifw(std.rg* _Al, LBSmartLbg.SLBLGLbgGeoImage* _Ptr,
         LBSmartLbg.SLBLGLbgGeoImage* value)
     {
-        var temp = _Ptr;
         var constructed = false;
         try
         {
@@ -360,7 +358,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*)temp, (void*)_Ptr);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -368,7 +366,6 @@ internal partial class Module1
     internal static unsafe void ifx(std.rg* self, LBSmartLbg.SLBLGLbgGeoImage* _Ptr,
         LBSmartLbg.SLBLGLbgGeoImage* value)
     {
-        var temp = _Ptr;
         var constructed = false;
         try
         {
@@ -386,7 +383,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*)temp, (void*)_Ptr);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -396,7 +393,7 @@ internal partial class Module1
         Destruct(self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self, 16UL);
+            delete(self, 16UL);
         }
 
         return self;
@@ -572,7 +569,7 @@ internal partial class Module1
     {
         if (_Ptr != null)
         {
-            *(long*)_Ptr = *(long*)value;
+            *_Ptr = *value;
         }
     }
 
@@ -633,7 +630,7 @@ internal partial class Module1
     {
         if (_Ptr != null)
         {
-            *(long*)_Ptr = *(long*)value;
+            *_Ptr = *value;
         }
     }
 
@@ -659,7 +656,7 @@ internal partial class Module1
     {
         if (_Ptr != null)
         {
-            *(long*)_Ptr = *(long*)value;
+            *_Ptr = *value;
         }
     }
 
@@ -783,7 +780,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ikm(char* _Left, char* _Right)
     {
-        return *(ushort*)_Left == *(ushort*)_Right;
+        return *_Left == *_Right;
     }
 
     internal static unsafe void ikn(std._Container_base0* self, std._Container_base0* other)
@@ -792,7 +789,7 @@ internal partial class Module1
 
     internal static unsafe std._Container_base0* iko(std._Iterator_base0* self)
     {
-        return (std._Container_base0*)null;
+        return null;
     }
 
     internal static unsafe LBSmartFormat.SLBFTGuid* Construct(LBSmartFormat.SLBFTGuid* self, std.ap* strGuid)
@@ -803,7 +800,7 @@ internal partial class Module1
 
     internal static unsafe ulong Write(LBSmartFormat.CLBFTFile* self, byte* pBuf, ulong iSize)
     {
-        return fwrite((void*)pBuf, 1UL, iSize, *(long*)self);
+        return fwrite(pBuf, 1UL, iSize, *(long*)self);
     }
 
     internal static unsafe void Seek(LBSmartFormat.CLBFTFile* self, int lPos)
@@ -837,7 +834,7 @@ internal partial class Module1
         Destruct(self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self, 80UL);
+            delete(self, 80UL);
         }
 
         return self;
