@@ -238,7 +238,7 @@ internal partial class Module1
 		return UninitializedCopy(_First, _Last, _Ptr, (std.ps*)d);
 	}
 
-	internal static unsafe void jlj(std.aan* d, std.ap* _Ptr, std.ap* t)
+	internal static unsafe void jlj(std.aan* d, std.wstring* _Ptr, std.wstring* t)
 	{
 		CopyConstruct((std.aao*)d, _Ptr, t);
 	}
@@ -413,7 +413,7 @@ internal partial class Module1
 	/// <summary>
 	/// Intentionally empty. Destroying this element type needs no action.
 	/// </summary>
-	internal static unsafe void jlr(std.aao* d, std.aai** _Ptr)
+	internal static unsafe void jlr(std.aao* d, std._List_node** _Ptr)
 	{
 	}
 
@@ -501,7 +501,7 @@ internal partial class Module1
 	/// Copies the pointer held in t into *_Ptr. A null destination skips the write, so t is not
 	/// read in that case.
 	/// </summary>
-	internal static unsafe void jmm(std.aao* d, std.aai** _Ptr, std.aai** t)
+	internal static unsafe void jmm(std.aao* d, std._List_node** _Ptr, std._List_node** t)
 	{
 		if (_Ptr != null)
 		{
@@ -699,9 +699,9 @@ internal partial class Module1
 	/// Reads the pointer stored at the start of d and returns the address 16 bytes past it. That
 	/// address is where the element payload is taken to begin.
 	/// </summary>
-	internal static unsafe std.ap* Dereference(std.zi* d)
+	internal static unsafe std.wstring* Dereference(std.zi* d)
 	{
-		return (std.ap*)(*(byte**)d + 16);
+		return (std.wstring*)(*(byte**)d + 16);
 	}
 
 	/// <summary>
@@ -815,9 +815,9 @@ internal partial class Module1
 	/// <summary>
 	/// Same offset rule as Dereference: the stored pointer plus 16 bytes.
 	/// </summary>
-	internal static unsafe std.ap* Dereference(std.zh* d)
+	internal static unsafe std.wstring* Dereference(std.zh* d)
 	{
-		return (std.ap*)(*(byte**)d + 16);
+		return (std.wstring*)(*(byte**)d + 16);
 	}
 
 	internal static unsafe std.nk* jpm(std.nk* d, std.nk* t, std._Nil A_0)
@@ -1090,7 +1090,7 @@ internal partial class Module1
 	/// Forwards to CopyConstruct with the container passed first, unlike jlj, which passes the container as
 	/// std.aao.
 	/// </summary>
-	internal static unsafe void jry(std.aao* _Al, std.ap* _Ptr, std.ap* d)
+	internal static unsafe void jry(std.aao* _Al, std.wstring* _Ptr, std.wstring* d)
 	{
 		CopyConstruct(_Al, _Ptr, d);
 	}

@@ -115,15 +115,15 @@ internal partial class Module1
     // The list of wide strings: frees every node and its string, then the head node.
     internal static unsafe void Tidy(std.aaa* self)
     {
-        var head = (std.aai*)self->_Ptr;
+        var head = (std._List_node*)self->_Ptr;
         if (head == null)
             return;
 
-        var node = (std.aai*)head->_Ptr;
+        var node = (std._List_node*)head->_Ptr;
         while (node != head)
         {
-            var next = (std.aai*)node->_Ptr;
-            Destruct((std.ap*)((byte*)node + 16));
+            var next = (std._List_node*)node->_Ptr;
+            Destruct((std.wstring*)((byte*)node + 16));
             Deallocate(node, 1UL, 48UL);
             node = next;
         }
@@ -134,10 +134,10 @@ internal partial class Module1
     }
 
     // The tree's head node: its left, parent and right point at itself; black and nil.
-    internal static unsafe std.xw* NewHeadNode(std.xp* self)
+    internal static unsafe std._Tree_node* NewHeadNode(std.xp* self)
     {
-        var head = (std.xw*)Allocate(1UL, 48UL, true);
-        var links = (std.xw**)head;
+        var head = (std._Tree_node*)Allocate(1UL, 48UL, true);
+        var links = (std._Tree_node**)head;
         links[0] = links[1] = links[2] = head;
         *((byte*)head + 24) = 1;
         *((byte*)head + 25) = 1;
@@ -147,21 +147,21 @@ internal partial class Module1
     // Tree iterator ++: to the leftmost node of the right subtree, else up past the right links.
     internal static unsafe void Increment(std.yl* self)
     {
-        var node = (std.xw*)*(long*)self;
+        var node = (std._Tree_node*)*(long*)self;
         if (IsNil(node))
             return;
 
-        var right = ((std.xw**)node)[2];
+        var right = ((std._Tree_node**)node)[2];
         if (!IsNil(right))
         {
-            while (!IsNil(((std.xw**)right)[0]))
-                right = ((std.xw**)right)[0];
+            while (!IsNil(((std._Tree_node**)right)[0]))
+                right = ((std._Tree_node**)right)[0];
             node = right;
         }
         else
         {
-            std.xw* parent;
-            while (!IsNil(parent = ((std.xw**)node)[1]) && node == ((std.xw**)parent)[2])
+            std._Tree_node* parent;
+            while (!IsNil(parent = ((std._Tree_node**)node)[1]) && node == ((std._Tree_node**)parent)[2])
                 node = parent;
             node = parent;
         }
@@ -173,8 +173,8 @@ internal partial class Module1
     // subtree, else up past the left links.
     internal static unsafe void Decrement(std.yl* self)
     {
-        var node = (std.xw*)*(long*)self;
-        var links = (std.xw**)node;
+        var node = (std._Tree_node*)*(long*)self;
+        var links = (std._Tree_node**)node;
         if (IsNil(node))
         {
             node = links[2];
@@ -182,13 +182,13 @@ internal partial class Module1
         else if (!IsNil(links[0]))
         {
             node = links[0];
-            while (!IsNil(((std.xw**)node)[2]))
-                node = ((std.xw**)node)[2];
+            while (!IsNil(((std._Tree_node**)node)[2]))
+                node = ((std._Tree_node**)node)[2];
         }
         else
         {
-            std.xw* parent;
-            while (!IsNil(parent = ((std.xw**)node)[1]) && node == ((std.xw**)parent)[0])
+            std._Tree_node* parent;
+            while (!IsNil(parent = ((std._Tree_node**)node)[1]) && node == ((std._Tree_node**)parent)[0])
                 node = parent;
             if (!IsNil(node))
                 node = parent;
@@ -197,13 +197,13 @@ internal partial class Module1
         *(long*)self = (long)node;
     }
 
-    internal static unsafe bool IsNil(std.xw* node)
+    internal static unsafe bool IsNil(std._Tree_node* node)
     {
         return *((byte*)node + 25) != 0;
     }
 
     // Reads a Guid written as text ("{...}" or plain) from the wide string into its 16 bytes.
-    internal static unsafe void ParseGuid(LBSmartFormat.SLBFTGuid* self, std.ap* strGuid)
+    internal static unsafe void ParseGuid(LBSmartFormat.SLBFTGuid* self, std.wstring* strGuid)
     {
         var bytes = Guid.Parse(GetString(strGuid)).ToByteArray();
         Marshal.Copy(bytes, 0, (IntPtr)self, 16);
@@ -232,7 +232,7 @@ internal partial class Module1
 
     // Copy-constructs the wide string t at _Ptr: up to 7 characters stay in the inline buffer,
     // longer ones get storage of their own.
-    internal static unsafe void CopyConstruct(std.aao* _Al, std.ap* _Ptr, std.ap* t)
+    internal static unsafe void CopyConstruct(std.aao* _Al, std.wstring* _Ptr, std.wstring* t)
     {
         ulong size = *(ulong*)((byte*)t + 16);
         char* source = StringData(t);
@@ -250,17 +250,17 @@ internal partial class Module1
         *(ulong*)((byte*)_Ptr + 24) = capacity;
     }
 
-    internal static unsafe char* StringData(std.ap* self)
+    internal static unsafe char* StringData(std.wstring* self)
     {
         return *(ulong*)((byte*)self + 24) > 7UL ? *(char**)self : (char*)self;
     }
 
-    internal static unsafe string GetString(std.ap* self)
+    internal static unsafe string GetString(std.wstring* self)
     {
         return new string(StringData(self), 0, (int)*(ulong*)((byte*)self + 16));
     }
 
-    internal static unsafe void Destruct(std.ap* self)
+    internal static unsafe void Destruct(std.wstring* self)
     {
         if (*(ulong*)((byte*)self + 24) > 7UL)
             Deallocate(*(char**)self, 0UL, 2UL);

@@ -404,12 +404,12 @@ internal partial class Module1
         Deallocate((void*)*(long*)self, 1UL, 48UL);
     }
 
-    internal static unsafe std.xw** igj(std.xp* self)
+    internal static unsafe std._Tree_node** igj(std.xp* self)
     {
-        return (std.xw**)self;
+        return (std._Tree_node**)self;
     }
 
-    internal static unsafe void igk(std.xp* self, std.xw* _Pnode)
+    internal static unsafe void igk(std.xp* self, std._Tree_node* _Pnode)
     {
         Deallocate(_Pnode, 1UL, 48UL);
     }
@@ -425,7 +425,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.xx* ConstructIterator(std.xx* self, std.xw* _Pnode, std.yf* _Plist)
+    internal static unsafe std.xx* ConstructIterator(std.xx* self, std._Tree_node* _Pnode, std.yf* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
@@ -443,7 +443,7 @@ internal partial class Module1
         return *(long*)self == *(long*)_Right;
     }
 
-    internal static unsafe void Deallocate(std.yg* self, std.xw* _Ptr, ulong _Count)
+    internal static unsafe void Deallocate(std.yg* self, std._Tree_node* _Ptr, ulong _Count)
     {
         Deallocate(_Ptr, _Count, 48UL);
     }
@@ -458,19 +458,19 @@ internal partial class Module1
         return (std.yg*)self;
     }
 
-    internal static unsafe std.xw** igz(std.xw* _Pnode)
+    internal static unsafe std._Tree_node** igz(std._Tree_node* _Pnode)
     {
-        return (std.xw**)_Pnode;
+        return (std._Tree_node**)_Pnode;
     }
 
-    internal static unsafe std.xw** iha(std.xj* self)
+    internal static unsafe std._Tree_node** iha(std.xj* self)
     {
-        return (std.xw**)*(long*)self;
+        return (std._Tree_node**)*(long*)self;
     }
 
-    internal static unsafe std.xw* ihc(std.yl* self)
+    internal static unsafe std._Tree_node* ihc(std.yl* self)
     {
-        return (std.xw*)*(long*)self;
+        return (std._Tree_node*)*(long*)self;
     }
 
     internal static unsafe std.yn* ihd(std.ym* self)
@@ -494,51 +494,51 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.xc* ConstructIterator(std.xc* self, std.xw* _Pnode, std.yf* _Plist)
+    internal static unsafe std.xc* ConstructIterator(std.xc* self, std._Tree_node* _Pnode, std.yf* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
-    internal static unsafe std.xw** ihj(std.xw* _Pnode)
+    internal static unsafe std._Tree_node** ihj(std._Tree_node* _Pnode)
     {
-        return (std.xw**)_Pnode;
+        return (std._Tree_node**)_Pnode;
     }
 
-    internal static unsafe std.xw* Allocate(std.yg* self, ulong _Count)
+    internal static unsafe std._Tree_node* Allocate(std.yg* self, ulong _Count)
     {
-        return (std.xw*)Allocate(_Count, 48UL, true);
+        return (std._Tree_node*)Allocate(_Count, 48UL, true);
     }
 
-    internal static unsafe void Deallocate(std.yo* self, std.xw* _Ptr, ulong _Count)
+    internal static unsafe void Deallocate(std.yo* self, std._Tree_node* _Ptr, ulong _Count)
     {
         Deallocate(_Ptr, _Count, 48UL);
     }
 
-    internal static unsafe std.xw** mlz(std.xp* self)
+    internal static unsafe std._Tree_node** mlz(std.xp* self)
     {
-        return (std.xw**)self;
+        return (std._Tree_node**)self;
     }
 
-    internal static unsafe std.xw** iht(std.xj* self)
+    internal static unsafe std._Tree_node** iht(std.xj* self)
     {
-        return (std.xw**)(*(long*)self + 8L);
+        return (std._Tree_node**)(*(long*)self + 8L);
     }
 
-    internal static unsafe std.xw** ihu(std.xj* self)
+    internal static unsafe std._Tree_node** ihu(std.xj* self)
     {
-        return (std.xw**)(*(long*)self + 16L);
+        return (std._Tree_node**)(*(long*)self + 16L);
     }
 
-    internal static unsafe std.yl* ConstructIterator(std.yl* self, std.xw* _Pnode, std.yf* _Plist)
+    internal static unsafe std.yl* ConstructIterator(std.yl* self, std._Tree_node* _Pnode, std.yf* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
-    internal static unsafe std.xw* Allocate(std.yo* self, ulong _Count)
+    internal static unsafe std._Tree_node* Allocate(std.yo* self, ulong _Count)
     {
-        return (std.xw*)Allocate(_Count, 48UL, true);
+        return (std._Tree_node*)Allocate(_Count, 48UL, true);
     }
 
     internal static unsafe std.yf* mma(std.xp* self)
@@ -556,16 +556,16 @@ internal partial class Module1
         return (std.yf*)self;
     }
 
-    internal static unsafe std.xw** iij(std.xw** _Val)
+    internal static unsafe std._Tree_node** iij(std._Tree_node** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void iik(std.yg* self, std.xw** _Ptr)
+    internal static unsafe void iik(std.yg* self, std._Tree_node** _Ptr)
     {
     }
 
-    internal static unsafe void iil(std.yg* self, std.xw** _Ptr, std.xw** value)
+    internal static unsafe void iil(std.yg* self, std._Tree_node** _Ptr, std._Tree_node** value)
     {
         if (_Ptr != null)
         {
@@ -617,16 +617,16 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void iiw(std.yo* _Al, std.xw** _Ptr)
+    internal static unsafe void iiw(std.yo* _Al, std._Tree_node** _Ptr)
     {
     }
 
-    internal static unsafe std.xw** iix(std.xw** _Arg)
+    internal static unsafe std._Tree_node** iix(std._Tree_node** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void iiy(std.yo* _Al, std.xw** _Ptr, std.xw** value)
+    internal static unsafe void iiy(std.yo* _Al, std._Tree_node** _Ptr, std._Tree_node** value)
     {
         if (_Ptr != null)
         {
@@ -648,11 +648,11 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void ijf(std.yo* self, std.xw** _Ptr)
+    internal static unsafe void ijf(std.yo* self, std._Tree_node** _Ptr)
     {
     }
 
-    internal static unsafe void ijg(std.yo* self, std.xw** _Ptr, std.xw** value)
+    internal static unsafe void ijg(std.yo* self, std._Tree_node** _Ptr, std._Tree_node** value)
     {
         if (_Ptr != null)
         {
@@ -675,7 +675,7 @@ internal partial class Module1
         return (std.xk*)self;
     }
 
-    internal static unsafe void ijk(std.xp* self, std.xw* _Pnode)
+    internal static unsafe void ijk(std.xp* self, std._Tree_node* _Pnode)
     {
         Deallocate(_Pnode, 1UL, 48UL);
     }
@@ -685,7 +685,7 @@ internal partial class Module1
         return (double*)_Val;
     }
 
-    internal static unsafe void ijo(std.xj* self, std.xw* _Newnode)
+    internal static unsafe void ijo(std.xj* self, std._Tree_node* _Newnode)
     {
         Deallocate(_Newnode, 1UL, 48UL);
     }
@@ -747,7 +747,7 @@ internal partial class Module1
         return 384307168202282325UL;
     }
 
-    internal static unsafe std.xw* ike(std.xj* self, std.xw* _Node, std.yp* __unnamed001)
+    internal static unsafe std._Tree_node* ike(std.xj* self, std._Tree_node* _Node, std.yp* __unnamed001)
     {
         return _Node;
     }
@@ -792,7 +792,7 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe LBSmartFormat.SLBFTGuid* Construct(LBSmartFormat.SLBFTGuid* self, std.ap* strGuid)
+    internal static unsafe LBSmartFormat.SLBFTGuid* Construct(LBSmartFormat.SLBFTGuid* self, std.wstring* strGuid)
     {
         ParseGuid(self, strGuid);
         return self;
@@ -857,9 +857,9 @@ internal partial class Module1
         return (std.aac*)*(long*)self;
     }
 
-    internal static unsafe std.ap* Dereference(std.zg* self)
+    internal static unsafe std.wstring* Dereference(std.zg* self)
     {
-        return (std.ap*)(*(long*)self + 16L);
+        return (std.wstring*)(*(long*)self + 16L);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -964,20 +964,20 @@ internal partial class Module1
         return (std.aah*)self;
     }
 
-    internal static unsafe std.zg* ConstructIterator(std.zg* self, std.aai* _Pnode, std.aaj* _Plist)
+    internal static unsafe std.zg* ConstructIterator(std.zg* self, std._List_node* _Pnode, std.aaj* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
     }
 
-    internal static unsafe std.ap* Dereference(std.aad* self)
+    internal static unsafe std.wstring* Dereference(std.aad* self)
     {
-        return (std.ap*)(*(long*)self + 16L);
+        return (std.wstring*)(*(long*)self + 16L);
     }
 
-    internal static unsafe std.aai** iow(std.aak* self)
+    internal static unsafe std._List_node** iow(std.aak* self)
     {
-        return (std.aai**)self;
+        return (std._List_node**)self;
     }
 
     internal static unsafe std.aaj* iox(std.aak* self)
@@ -990,9 +990,9 @@ internal partial class Module1
         Deallocate((void*)*(long*)self, 1UL, 48UL);
     }
 
-    internal static unsafe std.aai** ioz(std.aai* _Pnode)
+    internal static unsafe std._List_node** ioz(std._List_node* _Pnode)
     {
-        return (std.aai**)_Pnode;
+        return (std._List_node**)_Pnode;
     }
 
     internal static unsafe void Destruct(std.aaa* self)

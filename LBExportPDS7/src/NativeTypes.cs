@@ -21,15 +21,15 @@ namespace std
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 8)] internal unsafe struct aaf { internal void* _Ptr; }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct aag { }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct aah { }
-    // list node: next, previous, then the std.ap payload at +16
-    [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 48)] internal unsafe struct aai { internal void* _Ptr; }
+    // list node: next, previous, then the std.wstring payload at +16
+    [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 48)] internal unsafe struct _List_node { internal void* _Ptr; }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct aaj { }
     // list: head node, then the element count
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)] internal unsafe struct aak { internal void* _Ptr; }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct aan { }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct aao { }
     // wide string: 16-byte inline buffer or heap pointer, length at +16, capacity at +24
-    [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 32)] internal unsafe struct ap { }
+    [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 32)] internal unsafe struct wstring { }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct eb { }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct er { }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 8)] internal unsafe struct hu { internal void* _Ptr; }
@@ -167,7 +167,7 @@ namespace std
     // tree: head node, then the element count
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)] internal unsafe struct xp { internal void* _Ptr; }
     // tree node: left, parent, right, colour and is-nil bytes at +24, then the (double, CLBFloor*) pair at +32
-    [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 48)] internal unsafe struct xw { internal void* _Ptr; }
+    [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 48)] internal unsafe struct _Tree_node { internal void* _Ptr; }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 8)] internal unsafe struct xx { internal void* _Ptr; }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct yf { }
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 1)] internal unsafe struct yg { }

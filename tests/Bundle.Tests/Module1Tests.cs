@@ -24,7 +24,7 @@ public unsafe class Module1Tests
         Assert.Equal(new byte[] { 1, 5, 3, 4, 5 }, File.ReadAllBytes(path));
     }
 
-    static void Set(std.ap* s, string text)
+    static void Set(std.wstring* s, string text)
     {
         var t = (char*)Marshal.StringToHGlobalUni(text);
         if (text.Length > 7) *(char**)s = t; else Buffer.MemoryCopy(t, s, 16, (text.Length + 1) * 2);
@@ -37,7 +37,7 @@ public unsafe class Module1Tests
     {
         foreach (var text in new[] { "floor", "a floor name longer than seven" })
         {
-            std.ap source, copy;
+            std.wstring source, copy;
             Set(&source, text);
             Module1.CopyConstruct(null, &copy, &source);
             Assert.Equal(text, Module1.GetString(&copy));
@@ -49,7 +49,7 @@ public unsafe class Module1Tests
     public void GuidParsesFromItsText()
     {
         var guid = Guid.NewGuid();
-        std.ap text;
+        std.wstring text;
         Set(&text, guid.ToString("B"));
         LBSmartFormat.SLBFTGuid parsed;
         Module1.Construct(&parsed, &text);
@@ -62,10 +62,10 @@ public unsafe class Module1Tests
         Assert.True(thrown);
     }
 
-    static std.xw* Node(std.xw* head, double key)
+    static std._Tree_node* Node(std._Tree_node* head, double key)
     {
-        var node = (std.xw*)Module1.Allocate(1UL, 48UL, true);
-        var links = (std.xw**)node;
+        var node = (std._Tree_node*)Module1.Allocate(1UL, 48UL, true);
+        var links = (std._Tree_node**)node;
         links[0] = links[1] = links[2] = head;
         *((byte*)node + 25) = 0;
         *(double*)((byte*)node + 32) = key;
@@ -77,12 +77,12 @@ public unsafe class Module1Tests
     {
         std.xp tree;
         Module1.InitHead(&tree);
-        var head = (std.xw*)tree._Ptr;
+        var head = (std._Tree_node*)tree._Ptr;
         // 2 at the root, 1 on its left, 3 on its right, 2.5 left of 3
         var n2 = Node(head, 2); var n1 = Node(head, 1); var n3 = Node(head, 3); var n25 = Node(head, 2.5);
-        ((std.xw**)head)[0] = n1; ((std.xw**)head)[1] = n2; ((std.xw**)head)[2] = n3;
-        ((std.xw**)n2)[0] = n1; ((std.xw**)n2)[2] = n3; ((std.xw**)n1)[1] = n2; ((std.xw**)n3)[1] = n2;
-        ((std.xw**)n3)[0] = n25; ((std.xw**)n25)[1] = n3;
+        ((std._Tree_node**)head)[0] = n1; ((std._Tree_node**)head)[1] = n2; ((std._Tree_node**)head)[2] = n3;
+        ((std._Tree_node**)n2)[0] = n1; ((std._Tree_node**)n2)[2] = n3; ((std._Tree_node**)n1)[1] = n2; ((std._Tree_node**)n3)[1] = n2;
+        ((std._Tree_node**)n3)[0] = n25; ((std._Tree_node**)n25)[1] = n3;
 
         std.xc it;
         Module1.ConstructIterator(&it, n1, null);
