@@ -10,36 +10,36 @@ namespace RunRhino
         [STAThread]
         static void Main(string[] args)
         {
-            string rev;
+            string version;
 
             if (args.Count() > 0)
-                rev = args[0];
+                version = args[0];
             else
-                rev = "7";
+                version = "7";
 
-            RegistryKey rk = Registry.LocalMachine;
+            RegistryKey localKey = Registry.LocalMachine;
 
-            string sk1;
-            if (rev == "5")
+            string keyPath;
+            if (version == "5")
             {
-                sk1 = "SOFTWARE\\McNeel\\Rhinoceros\\5.0x64\\Install";
+                keyPath = "SOFTWARE\\McNeel\\Rhinoceros\\5.0x64\\Install";
             }
             else
             {
-                // Other versions use the key "<rev>.0\Install", so "6" reads
+                // Other versions use the key "<version>.0\Install", so "6" reads
                 // "Rhinoceros\6.0\Install"; only version 5 uses the "5.0x64" key.
-                sk1 = "SOFTWARE\\McNeel\\Rhinoceros\\" + rev + ".0\\Install";
+                keyPath = "SOFTWARE\\McNeel\\Rhinoceros\\" + version + ".0\\Install";
             }
 
-            RegistryKey sk2 = rk.OpenSubKey(sk1);
+            RegistryKey subKey = localKey.OpenSubKey(keyPath);
 
             // A missing key means that version is not installed, so nothing is started.
-            if (sk2 == null)
+            if (subKey == null)
                 return;
 
             // The stored Path is joined directly to "Rhino.exe", so it must already end with a
             // separator.
-            string path = sk2.GetValue("Path").ToString() + "Rhino.exe";
+            string path = subKey.GetValue("Path").ToString() + "Rhino.exe";
 
             var rhinostart = new ProcessStartInfo
             {
