@@ -28,17 +28,17 @@ namespace LBTransRhino
         {
             get
             {
-                if (m_RevitMgr == null)
+                if (m_RhinoMgr == null)
                 {
-                    m_RevitMgr = new LubanTranRhinoMgr();
+                    m_RhinoMgr = new LubanTranRhinoMgr();
                 }
 
-                return m_RevitMgr;
+                return m_RhinoMgr;
             }
         }
 
         //LBNetProxy标签属性  -单实例   
-        private static LubanTranRhinoMgr m_RevitMgr = null;
+        private static LubanTranRhinoMgr m_RhinoMgr = null;
 
 
         private Assembly m_LBNetPorxyAssembly = null;

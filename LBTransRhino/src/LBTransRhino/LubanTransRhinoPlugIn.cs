@@ -165,7 +165,7 @@ namespace LBTransRhino
             string TransInstallPath = LubanTranRhinoMgr.GetInstance.GetTransInstallPath();
             ProcessStartInfo reStartRhino = new ProcessStartInfo();
             reStartRhino.FileName = TransInstallPath + "\\RunRhino.exe";
-            reStartRhino.Arguments = (7).ToString();
+            reStartRhino.Arguments = "7";
             reStartRhino.CreateNoWindow = true;
             reStartRhino.Verb = "runas";
             try
