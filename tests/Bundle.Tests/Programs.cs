@@ -64,19 +64,34 @@ static class Programs
         return dir;
     }
 
-    /// <summary>Sets a value under HKLM for the body's length, then puts back what was there.</summary>
+    /// <summary>Sets a value under HKLM for the body's length, then puts back what was there: a key
+    /// that it created is deleted with the levels it created above it.</summary>
     public static void WithMachineValue(string key, string name, string value, Action body)
     {
-        using (var k = Registry.LocalMachine.CreateSubKey(key))
+        string created = null;
+        for (int end = key.Length; end > 0; end = key.LastIndexOf('\\', end - 1))
         {
-            var old = k.GetValue(name);
-            k.SetValue(name, value);
-            k.Flush();
-            try { body(); }
-            finally
+            using (var existing = Registry.LocalMachine.OpenSubKey(key.Substring(0, end)))
+                if (existing != null) break;
+            created = key.Substring(0, end);
+        }
+        try
+        {
+            using (var k = Registry.LocalMachine.CreateSubKey(key))
             {
-                if (old == null) k.DeleteValue(name, false); else k.SetValue(name, old);
+                var old = k.GetValue(name);
+                k.SetValue(name, value);
+                k.Flush();
+                try { body(); }
+                finally
+                {
+                    if (old == null) k.DeleteValue(name, false); else k.SetValue(name, old);
+                }
             }
+        }
+        finally
+        {
+            if (created != null) Registry.LocalMachine.DeleteSubKeyTree(created);
         }
     }
 }
